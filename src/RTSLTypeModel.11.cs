@@ -6,7 +6,6 @@ using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 using Battlehub.RTSL;
 using UnityEngine.UI.Battlehub.SL2;
-using Battlehub.SL2;
 using Battlehub.RTCommon.Battlehub.SL2;
 using UnityEngine.Battlehub.SL2;
 using UnityEngine.SceneManagement;

@@ -24,7 +24,7 @@ public sealed partial class RTSLTypeModel : TypeModel
     /// always a new boxed copy. Passing a non-null value whose type does not match the key throws
     /// InvalidCastException here, before source is touched.
     /// </summary>
-    protected internal object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
     {
         // Each key names exactly one type, and no two cases share a type. If a key is moved to a
         // different type, that key reads into the new type from then on. Changing the order of the

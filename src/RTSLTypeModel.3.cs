@@ -388,7 +388,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             bool value = instance.useGraphicAlpha;
             if (value)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(261, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(261, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
             }
         }

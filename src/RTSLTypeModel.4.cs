@@ -2,10 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-using BeautifyEffect;
 using Battlehub.RTSL;
-using Battlehub.RTSL.Internal;
-using Battlehub.ProBuilderIntegration;
 using UnityEngine.UI.Battlehub.SL2;
 using UnityEngine.Battlehub.SL2;
 

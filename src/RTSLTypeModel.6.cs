@@ -39,7 +39,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         // and its default is zero.
         if (value2 != 0) 
         {
-            ProtoWriter.WriteFieldHeader(259, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(259, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(value2, dest);
         }
     }
@@ -112,7 +112,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         // target object holds it.
         if (value1 != false) 
         {
-            ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value1, dest);
         }
         float value2 = obj.m_MovingTurnSpeed;
@@ -279,13 +279,13 @@ public sealed partial class RTSLTypeModel : TypeModel
         // Zero is not written, so a zero Cam and an absent field read back the same way.
         if (value1 != 0L) 
         {
-            ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(value1, dest);
         }
         bool value2 = obj.HandleInput;
         if (value2 != false) 
         {
-            ProtoWriter.WriteFieldHeader(257, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(257, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value2, dest);
         }
     }
@@ -338,31 +338,31 @@ public sealed partial class RTSLTypeModel : TypeModel
         long value1 = obj.TxtScore;
         if (value1 != 0L) 
         {
-            ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(value1, dest);
         }
         long value2 = obj.TxtCompleted;
         if (value2 != 0L) 
         {
-            ProtoWriter.WriteFieldHeader(257, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(257, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(value2, dest);
         }
         long value3 = obj.TxtTip;
         if (value3 != 0L) 
         {
-            ProtoWriter.WriteFieldHeader(258, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(258, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(value3, dest);
         }
         long value4 = obj.BtnReplay;
         if (value4 != 0L) 
         {
-            ProtoWriter.WriteFieldHeader(259, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(259, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(value4, dest);
         }
         long value5 = obj.GameUI;
         if (value5 != 0L) 
         {
-            ProtoWriter.WriteFieldHeader(260, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(260, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(value5, dest);
         }
         // CurrentIndex is written under 262, not 261. The reader's case 262 must keep using the
@@ -370,7 +370,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         int value6 = obj.CurrentIndex;
         if (value6 != 0) 
         {
-            ProtoWriter.WriteFieldHeader(262, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(262, global::ProtoBuf.WireType.Variant, dest);
             // WriteInt32 sign-extends, so a negative index such as -1 is written as ten varint
             // bytes. ReadInt32 brings it back to -1.
             ProtoWriter.WriteInt32(value6, dest);
@@ -459,7 +459,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         long value1 = obj.Game;
         if (value1 != 0L) 
         {
-            ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(value1, dest);
         }
     }
@@ -673,7 +673,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         bool value1 = obj.forceModuleActive;
         if (value1 != false) 
         {
-            ProtoWriter.WriteFieldHeader(264, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(264, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value1, dest);
         }
         // A rate or delay of exactly zero is not stored and reads back as the target's current

@@ -247,6 +247,12 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         };
     }
 
+    protected override int GetKeyImpl(Type key)
+    {
+        int result;
+        return knownTypes.TryGetValue(key, out result) ? result : -1;
+    }
+
     #pragma warning disable CS1591, CS0612
 
 
@@ -267,7 +273,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                 {
                     // This repeats the header once per element, so an array of n values costs n
                     // headers. For [5, 7] the output is header, 5, header, 7.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                     // Negative ints written as varints are sign-extended, so each takes the
                     // maximum varint length.
                     global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
@@ -310,7 +316,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                     if (b.WireType == global::ProtoBuf.WireType.String)
                     {
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
                         {
                             list.Add(b.ReadInt32());
                         }
@@ -378,7 +384,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
             long num = a.ItemID;
             if(num != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num, b);
             }
         }

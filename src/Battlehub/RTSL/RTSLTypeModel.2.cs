@@ -5,9 +5,8 @@ using Battlehub.RTCommon;
 using Battlehub.RTEditor;
 using Battlehub.RTSL.Interface;
 using UnityEngine;
+using RTSL = Battlehub.RTSL;
 
-namespace Battlehub.RTSL
-{
     public sealed partial class RTSLTypeModel : TypeModel
     {
         /// <summary>
@@ -749,4 +748,3 @@ namespace Battlehub.RTSL
             }
         }
     }
-}

@@ -5,8 +5,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using UnityEngine;
 using UnityEngine.UI;
-namespace Battlehub.RTSL
-{
     public sealed partial class RTSLTypeModel : TypeModel
     {
 		/// <summary>
@@ -188,7 +186,7 @@ namespace Battlehub.RTSL
 				// already holds.
 				if (Oldmode != (UnityEngine.GradientMode)0)
 				{
-					ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
 					ProtoWriter.WriteInt32((int)Oldmode, dest);
 				}
 			}
@@ -647,7 +645,7 @@ namespace Battlehub.RTSL
 				// fields.
 				if (OldweightedMode != (UnityEngine.WeightedMode)0)
 				{
-					ProtoWriter.WriteFieldHeader(262, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(262, WireType.Variant, dest);
 					ProtoWriter.WriteInt32((int)OldweightedMode, dest);
 				}
 			}
@@ -720,4 +718,3 @@ namespace Battlehub.RTSL
 		}
 
     }
-}

@@ -1,0 +1,4 @@
+namespace Battlehub.RTCommon
+{
+    public enum BoundsType { }
+}
