@@ -310,4 +310,165 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteBoolean(useAutoRandomSeed, b);
 		}
 	}
+
+	private static global::UnityEngine.Battlehub.SL2.PersistentParticleSystem Read(global::UnityEngine.Battlehub.SL2.PersistentParticleSystem a, global::ProtoBuf.ProtoReader b) {
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0) {
+			if (((object)a) == null) {
+				a = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystem();
+				global::ProtoBuf.ProtoReader.NoteObject(a, b);
+			}
+			switch (num) {
+			case 1: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_collisionModule = Read(a.m_collisionModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 2: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_colorBySpeedModule = Read(a.m_colorBySpeedModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 3: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_colorOverLifetimeModule = Read(a.m_colorOverLifetimeModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 4: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_customDataModule = Read(a.m_customDataModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 5: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_emissonModule = Read(a.m_emissonModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 6: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_externalForcesModule = Read(a.m_externalForcesModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 7: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_forceOverlifeTimeModule = Read(a.m_forceOverlifeTimeModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 8: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_inheritVelocityModule = Read(a.m_inheritVelocityModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 9: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_lightsModule = Read(a.m_lightsModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 10: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_limitVelocityOverLifetimeModule = Read(a.m_limitVelocityOverLifetimeModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 11: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_mainModule = Read(a.m_mainModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 12: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_noiseModule = Read(a.m_noiseModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 13: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_rotationBySpeedModule = Read(a.m_rotationBySpeedModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 14: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_rotationOverlifetimeModule = Read(a.m_rotationOverlifetimeModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 15: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_shapeModule = Read(a.m_shapeModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 16: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_sizeBySpeedModule = Read(a.m_sizeBySpeedModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 17: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_sizeOverlifeTimeModule = Read(a.m_sizeOverlifeTimeModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 18: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_subEmittersModule = Read(a.m_subEmittersModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 19: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_textureSheetAnimationModule = Read(a.m_textureSheetAnimationModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 20: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_trialModule = Read(a.m_trialModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 21: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_triggerModule = Read(a.m_triggerModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 22: {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+				a.m_velocityOverLifetimeModule = Read(a.m_velocityOverLifetimeModule, b);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+				break;
+			}
+			case 256:
+				a.time = b.ReadSingle();
+				break;
+			case 257:
+				a.randomSeed = b.ReadUInt32();
+				break;
+			case 258:
+				a.useAutoRandomSeed = b.ReadBoolean();
+				break;
+			default:
+				b.SkipField();
+				break;
+			}
+		}
+		if (((object)a) == null) {
+			a = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystem();
+			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+		}
+		return a;
+	}
 }

@@ -182,6 +182,79 @@ public sealed partial class RTSLTypeModel : TypeModel
         }
         return obj;
     }
+    private static void Write(PersistentImage obj, ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(PersistentImage))
+        {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistentImage), obj.GetType());
+        }
+        long sprite = obj.sprite;
+        if (sprite != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(263, WireType.Variant, dest);
+            ProtoWriter.WriteInt64(sprite, dest);
+        }
+        long overrideSprite = obj.overrideSprite;
+        if (overrideSprite != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(264, WireType.Variant, dest);
+            ProtoWriter.WriteInt64(overrideSprite, dest);
+        }
+        UnityEngine.UI.Image.Type type = obj.type;
+        if (type != 0)
+        {
+            ProtoWriter.WriteFieldHeader(265, WireType.Variant, dest);
+            ProtoWriter.WriteInt32((int)type, dest);
+        }
+        bool preserveAspect = obj.preserveAspect;
+        if (preserveAspect)
+        {
+            ProtoWriter.WriteFieldHeader(266, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(preserveAspect, dest);
+        }
+        bool fillCenter = obj.fillCenter;
+        if (fillCenter)
+        {
+            ProtoWriter.WriteFieldHeader(267, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(fillCenter, dest);
+        }
+        UnityEngine.UI.Image.FillMethod fillMethod = obj.fillMethod;
+        if (fillMethod != 0)
+        {
+            ProtoWriter.WriteFieldHeader(268, WireType.Variant, dest);
+            ProtoWriter.WriteInt32((int)fillMethod, dest);
+        }
+        float fillAmount = obj.fillAmount;
+        if (fillAmount != 0f)
+        {
+            ProtoWriter.WriteFieldHeader(269, WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(fillAmount, dest);
+        }
+        bool fillClockwise = obj.fillClockwise;
+        if (fillClockwise)
+        {
+            ProtoWriter.WriteFieldHeader(270, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(fillClockwise, dest);
+        }
+        int fillOrigin = obj.fillOrigin;
+        if (fillOrigin != 0)
+        {
+            ProtoWriter.WriteFieldHeader(271, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(fillOrigin, dest);
+        }
+        float alphaHitTestMinimumThreshold = obj.alphaHitTestMinimumThreshold;
+        if (alphaHitTestMinimumThreshold != 0f)
+        {
+            ProtoWriter.WriteFieldHeader(273, WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(alphaHitTestMinimumThreshold, dest);
+        }
+        bool useSpriteMesh = obj.useSpriteMesh;
+        if (useSpriteMesh)
+        {
+            ProtoWriter.WriteFieldHeader(275, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(useSpriteMesh, dest);
+        }
+    }
     /// <summary>
     /// Writes PersistentText. Zero, false and null members are not written at all. On read, a
     /// missing field leaves the member as the target object holds it. A round trip is therefore
