@@ -629,45 +629,14 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(Battlehub.RTSL.PrimitiveContract<bool[]> obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<bool[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<bool[]>), obj.GetType());
-        if (obj.Data == null) return;
-        foreach (bool item in obj.Data)
-        {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(item, dest);
-        }
+        if (obj.Data != null) Write(new List<bool>(obj.Data), dest);
     }
 
     private static Battlehub.RTSL.PrimitiveContract<bool[]> Read(Battlehub.RTSL.PrimitiveContract<bool[]> obj, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<bool[]>(), source);
-            if (field != 256)
-            {
-                source.SkipField();
-                continue;
-            }
-            List<bool> list = new List<bool>();
-            if (source.WireType == WireType.String)
-            {
-                SubItemToken token = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadBoolean());
-                ProtoReader.EndSubItem(token, source);
-            }
-            else
-            {
-                int fieldNumber = source.FieldNumber;
-                do
-                {
-                    list.Add(source.ReadBoolean());
-                }
-                while (source.TryReadFieldHeader(fieldNumber));
-            }
-            if (obj.Data != null) list.InsertRange(0, obj.Data);
-            obj.Data = list.ToArray();
-        }
         if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<bool[]>(), source);
+        List<bool> items = Read(obj.Data == null ? null : new List<bool>(obj.Data), source);
+        if (items.Count != 0) obj.Data = items.ToArray();
         return obj;
     }
 
@@ -676,7 +645,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<bool>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<bool>), obj.GetType());
         if (obj.Data != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(obj.Data, dest);
         }
     }
@@ -687,7 +656,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<bool>(), source);
-            if (field != 256)
+            if (field != 1)
             {
                 source.SkipField();
                 continue;
@@ -701,45 +670,14 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(Battlehub.RTSL.PrimitiveContract<char[]> obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<char[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<char[]>), obj.GetType());
-        if (obj.Data == null) return;
-        foreach (char item in obj.Data)
-        {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
-            ProtoWriter.WriteUInt16((ushort)item, dest);
-        }
+        if (obj.Data != null) Write(new List<char>(obj.Data), dest);
     }
 
     private static Battlehub.RTSL.PrimitiveContract<char[]> Read(Battlehub.RTSL.PrimitiveContract<char[]> obj, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<char[]>(), source);
-            if (field != 256)
-            {
-                source.SkipField();
-                continue;
-            }
-            List<char> list = new List<char>();
-            if (source.WireType == WireType.String)
-            {
-                SubItemToken token = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Variant, source)) list.Add((char)source.ReadUInt16());
-                ProtoReader.EndSubItem(token, source);
-            }
-            else
-            {
-                int fieldNumber = source.FieldNumber;
-                do
-                {
-                    list.Add((char)source.ReadUInt16());
-                }
-                while (source.TryReadFieldHeader(fieldNumber));
-            }
-            if (obj.Data != null) list.InsertRange(0, obj.Data);
-            obj.Data = list.ToArray();
-        }
         if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<char[]>(), source);
+        List<char> items = Read(obj.Data == null ? null : new List<char>(obj.Data), source);
+        if (items.Count != 0) obj.Data = items.ToArray();
         return obj;
     }
 
@@ -748,7 +686,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<char>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<char>), obj.GetType());
         if (obj.Data != default(char))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt16((ushort)obj.Data, dest);
         }
     }
@@ -759,7 +697,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<char>(), source);
-            if (field != 256)
+            if (field != 1)
             {
                 source.SkipField();
                 continue;
@@ -773,45 +711,14 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(Battlehub.RTSL.PrimitiveContract<byte[]> obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<byte[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<byte[]>), obj.GetType());
-        if (obj.Data == null) return;
-        foreach (byte item in obj.Data)
-        {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
-            ProtoWriter.WriteByte(item, dest);
-        }
+        if (obj.Data != null) Write(new List<byte>(obj.Data), dest);
     }
 
     private static Battlehub.RTSL.PrimitiveContract<byte[]> Read(Battlehub.RTSL.PrimitiveContract<byte[]> obj, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<byte[]>(), source);
-            if (field != 256)
-            {
-                source.SkipField();
-                continue;
-            }
-            List<byte> list = new List<byte>();
-            if (source.WireType == WireType.String)
-            {
-                SubItemToken token = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadByte());
-                ProtoReader.EndSubItem(token, source);
-            }
-            else
-            {
-                int fieldNumber = source.FieldNumber;
-                do
-                {
-                    list.Add(source.ReadByte());
-                }
-                while (source.TryReadFieldHeader(fieldNumber));
-            }
-            if (obj.Data != null) list.InsertRange(0, obj.Data);
-            obj.Data = list.ToArray();
-        }
         if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<byte[]>(), source);
+        List<byte> items = Read(obj.Data == null ? null : new List<byte>(obj.Data), source);
+        if (items.Count != 0) obj.Data = items.ToArray();
         return obj;
     }
 
@@ -820,7 +727,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<byte>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<byte>), obj.GetType());
         if (obj.Data != default(byte))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteByte(obj.Data, dest);
         }
     }
@@ -831,7 +738,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<byte>(), source);
-            if (field != 256)
+            if (field != 1)
             {
                 source.SkipField();
                 continue;
@@ -845,45 +752,14 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(Battlehub.RTSL.PrimitiveContract<short[]> obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<short[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<short[]>), obj.GetType());
-        if (obj.Data == null) return;
-        foreach (short item in obj.Data)
-        {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
-            ProtoWriter.WriteInt16(item, dest);
-        }
+        if (obj.Data != null) Write(new List<short>(obj.Data), dest);
     }
 
     private static Battlehub.RTSL.PrimitiveContract<short[]> Read(Battlehub.RTSL.PrimitiveContract<short[]> obj, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<short[]>(), source);
-            if (field != 256)
-            {
-                source.SkipField();
-                continue;
-            }
-            List<short> list = new List<short>();
-            if (source.WireType == WireType.String)
-            {
-                SubItemToken token = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadInt16());
-                ProtoReader.EndSubItem(token, source);
-            }
-            else
-            {
-                int fieldNumber = source.FieldNumber;
-                do
-                {
-                    list.Add(source.ReadInt16());
-                }
-                while (source.TryReadFieldHeader(fieldNumber));
-            }
-            if (obj.Data != null) list.InsertRange(0, obj.Data);
-            obj.Data = list.ToArray();
-        }
         if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<short[]>(), source);
+        List<short> items = Read(obj.Data == null ? null : new List<short>(obj.Data), source);
+        if (items.Count != 0) obj.Data = items.ToArray();
         return obj;
     }
 
@@ -892,7 +768,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<short>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<short>), obj.GetType());
         if (obj.Data != default(short))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt16(obj.Data, dest);
         }
     }
@@ -903,7 +779,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<short>(), source);
-            if (field != 256)
+            if (field != 1)
             {
                 source.SkipField();
                 continue;
@@ -917,45 +793,14 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(Battlehub.RTSL.PrimitiveContract<int[]> obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<int[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<int[]>), obj.GetType());
-        if (obj.Data == null) return;
-        foreach (int item in obj.Data)
-        {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(item, dest);
-        }
+        if (obj.Data != null) Write(new List<int>(obj.Data), dest);
     }
 
     private static Battlehub.RTSL.PrimitiveContract<int[]> Read(Battlehub.RTSL.PrimitiveContract<int[]> obj, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<int[]>(), source);
-            if (field != 256)
-            {
-                source.SkipField();
-                continue;
-            }
-            List<int> list = new List<int>();
-            if (source.WireType == WireType.String)
-            {
-                SubItemToken token = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadInt32());
-                ProtoReader.EndSubItem(token, source);
-            }
-            else
-            {
-                int fieldNumber = source.FieldNumber;
-                do
-                {
-                    list.Add(source.ReadInt32());
-                }
-                while (source.TryReadFieldHeader(fieldNumber));
-            }
-            if (obj.Data != null) list.InsertRange(0, obj.Data);
-            obj.Data = list.ToArray();
-        }
         if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<int[]>(), source);
+        List<int> items = Read(obj.Data == null ? null : new List<int>(obj.Data), source);
+        if (items.Count != 0) obj.Data = items.ToArray();
         return obj;
     }
 
@@ -964,7 +809,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<int>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<int>), obj.GetType());
         if (obj.Data != default(int))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Data, dest);
         }
     }
@@ -975,7 +820,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<int>(), source);
-            if (field != 256)
+            if (field != 1)
             {
                 source.SkipField();
                 continue;
@@ -989,45 +834,14 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(Battlehub.RTSL.PrimitiveContract<long[]> obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<long[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<long[]>), obj.GetType());
-        if (obj.Data == null) return;
-        foreach (long item in obj.Data)
-        {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(item, dest);
-        }
+        if (obj.Data != null) Write(new List<long>(obj.Data), dest);
     }
 
     private static Battlehub.RTSL.PrimitiveContract<long[]> Read(Battlehub.RTSL.PrimitiveContract<long[]> obj, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<long[]>(), source);
-            if (field != 256)
-            {
-                source.SkipField();
-                continue;
-            }
-            List<long> list = new List<long>();
-            if (source.WireType == WireType.String)
-            {
-                SubItemToken token = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadInt64());
-                ProtoReader.EndSubItem(token, source);
-            }
-            else
-            {
-                int fieldNumber = source.FieldNumber;
-                do
-                {
-                    list.Add(source.ReadInt64());
-                }
-                while (source.TryReadFieldHeader(fieldNumber));
-            }
-            if (obj.Data != null) list.InsertRange(0, obj.Data);
-            obj.Data = list.ToArray();
-        }
         if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<long[]>(), source);
+        List<long> items = Read(obj.Data == null ? null : new List<long>(obj.Data), source);
+        if (items.Count != 0) obj.Data = items.ToArray();
         return obj;
     }
 
@@ -1036,7 +850,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<long>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<long>), obj.GetType());
         if (obj.Data != default(long))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(obj.Data, dest);
         }
     }
@@ -1047,7 +861,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<long>(), source);
-            if (field != 256)
+            if (field != 1)
             {
                 source.SkipField();
                 continue;
@@ -1061,45 +875,14 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(Battlehub.RTSL.PrimitiveContract<ushort[]> obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<ushort[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<ushort[]>), obj.GetType());
-        if (obj.Data == null) return;
-        foreach (ushort item in obj.Data)
-        {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
-            ProtoWriter.WriteUInt16(item, dest);
-        }
+        if (obj.Data != null) Write(new List<ushort>(obj.Data), dest);
     }
 
     private static Battlehub.RTSL.PrimitiveContract<ushort[]> Read(Battlehub.RTSL.PrimitiveContract<ushort[]> obj, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ushort[]>(), source);
-            if (field != 256)
-            {
-                source.SkipField();
-                continue;
-            }
-            List<ushort> list = new List<ushort>();
-            if (source.WireType == WireType.String)
-            {
-                SubItemToken token = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadUInt16());
-                ProtoReader.EndSubItem(token, source);
-            }
-            else
-            {
-                int fieldNumber = source.FieldNumber;
-                do
-                {
-                    list.Add(source.ReadUInt16());
-                }
-                while (source.TryReadFieldHeader(fieldNumber));
-            }
-            if (obj.Data != null) list.InsertRange(0, obj.Data);
-            obj.Data = list.ToArray();
-        }
         if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ushort[]>(), source);
+        List<ushort> items = Read(obj.Data == null ? null : new List<ushort>(obj.Data), source);
+        if (items.Count != 0) obj.Data = items.ToArray();
         return obj;
     }
 
@@ -1108,7 +891,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<ushort>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<ushort>), obj.GetType());
         if (obj.Data != default(ushort))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt16(obj.Data, dest);
         }
     }
@@ -1119,7 +902,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ushort>(), source);
-            if (field != 256)
+            if (field != 1)
             {
                 source.SkipField();
                 continue;
@@ -1133,45 +916,14 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(Battlehub.RTSL.PrimitiveContract<uint[]> obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<uint[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<uint[]>), obj.GetType());
-        if (obj.Data == null) return;
-        foreach (uint item in obj.Data)
-        {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(item, dest);
-        }
+        if (obj.Data != null) Write(new List<uint>(obj.Data), dest);
     }
 
     private static Battlehub.RTSL.PrimitiveContract<uint[]> Read(Battlehub.RTSL.PrimitiveContract<uint[]> obj, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<uint[]>(), source);
-            if (field != 256)
-            {
-                source.SkipField();
-                continue;
-            }
-            List<uint> list = new List<uint>();
-            if (source.WireType == WireType.String)
-            {
-                SubItemToken token = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadUInt32());
-                ProtoReader.EndSubItem(token, source);
-            }
-            else
-            {
-                int fieldNumber = source.FieldNumber;
-                do
-                {
-                    list.Add(source.ReadUInt32());
-                }
-                while (source.TryReadFieldHeader(fieldNumber));
-            }
-            if (obj.Data != null) list.InsertRange(0, obj.Data);
-            obj.Data = list.ToArray();
-        }
         if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<uint[]>(), source);
+        List<uint> items = Read(obj.Data == null ? null : new List<uint>(obj.Data), source);
+        if (items.Count != 0) obj.Data = items.ToArray();
         return obj;
     }
 
@@ -1180,7 +932,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<uint>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<uint>), obj.GetType());
         if (obj.Data != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(obj.Data, dest);
         }
     }
@@ -1191,7 +943,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<uint>(), source);
-            if (field != 256)
+            if (field != 1)
             {
                 source.SkipField();
                 continue;
@@ -1205,45 +957,14 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(Battlehub.RTSL.PrimitiveContract<ulong[]> obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<ulong[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<ulong[]>), obj.GetType());
-        if (obj.Data == null) return;
-        foreach (ulong item in obj.Data)
-        {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
-            ProtoWriter.WriteUInt64(item, dest);
-        }
+        if (obj.Data != null) Write(new List<ulong>(obj.Data), dest);
     }
 
     private static Battlehub.RTSL.PrimitiveContract<ulong[]> Read(Battlehub.RTSL.PrimitiveContract<ulong[]> obj, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ulong[]>(), source);
-            if (field != 256)
-            {
-                source.SkipField();
-                continue;
-            }
-            List<ulong> list = new List<ulong>();
-            if (source.WireType == WireType.String)
-            {
-                SubItemToken token = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadUInt64());
-                ProtoReader.EndSubItem(token, source);
-            }
-            else
-            {
-                int fieldNumber = source.FieldNumber;
-                do
-                {
-                    list.Add(source.ReadUInt64());
-                }
-                while (source.TryReadFieldHeader(fieldNumber));
-            }
-            if (obj.Data != null) list.InsertRange(0, obj.Data);
-            obj.Data = list.ToArray();
-        }
         if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ulong[]>(), source);
+        List<ulong> items = Read(obj.Data == null ? null : new List<ulong>(obj.Data), source);
+        if (items.Count != 0) obj.Data = items.ToArray();
         return obj;
     }
 
@@ -1252,7 +973,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<ulong>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<ulong>), obj.GetType());
         if (obj.Data != default(ulong))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(obj.Data, dest);
         }
     }
@@ -1263,7 +984,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<ulong>(), source);
-            if (field != 256)
+            if (field != 1)
             {
                 source.SkipField();
                 continue;
@@ -1277,37 +998,14 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(Battlehub.RTSL.PrimitiveContract<string[]> obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<string[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<string[]>), obj.GetType());
-        if (obj.Data == null) return;
-        foreach (string item in obj.Data)
-        {
-            if (item == null) continue;
-            ProtoWriter.WriteFieldHeader(256, WireType.String, dest);
-            ProtoWriter.WriteString(item, dest);
-        }
+        if (obj.Data != null) Write(new List<string>(obj.Data), dest);
     }
 
     private static Battlehub.RTSL.PrimitiveContract<string[]> Read(Battlehub.RTSL.PrimitiveContract<string[]> obj, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<string[]>(), source);
-            if (field != 256)
-            {
-                source.SkipField();
-                continue;
-            }
-            List<string> list = new List<string>();
-            int fieldNumber = source.FieldNumber;
-            do
-            {
-                list.Add(source.ReadString());
-            }
-            while (source.TryReadFieldHeader(fieldNumber));
-            if (obj.Data != null) list.InsertRange(0, obj.Data);
-            obj.Data = list.ToArray();
-        }
         if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<string[]>(), source);
+        List<string> items = Read(obj.Data == null ? null : new List<string>(obj.Data), source);
+        if (items.Count != 0) obj.Data = items.ToArray();
         return obj;
     }
 
@@ -1316,7 +1014,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<string>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<string>), obj.GetType());
         if (obj.Data != null)
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.String, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteString(obj.Data, dest);
         }
     }
@@ -1327,7 +1025,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<string>(), source);
-            if (field != 256)
+            if (field != 1)
             {
                 source.SkipField();
                 continue;
@@ -1341,45 +1039,14 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(Battlehub.RTSL.PrimitiveContract<float[]> obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<float[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<float[]>), obj.GetType());
-        if (obj.Data == null) return;
-        foreach (float item in obj.Data)
-        {
-            ProtoWriter.WriteFieldHeader(256, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(item, dest);
-        }
+        if (obj.Data != null) Write(new List<float>(obj.Data), dest);
     }
 
     private static Battlehub.RTSL.PrimitiveContract<float[]> Read(Battlehub.RTSL.PrimitiveContract<float[]> obj, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<float[]>(), source);
-            if (field != 256)
-            {
-                source.SkipField();
-                continue;
-            }
-            List<float> list = new List<float>();
-            if (source.WireType == WireType.String)
-            {
-                SubItemToken token = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Fixed32, source)) list.Add(source.ReadSingle());
-                ProtoReader.EndSubItem(token, source);
-            }
-            else
-            {
-                int fieldNumber = source.FieldNumber;
-                do
-                {
-                    list.Add(source.ReadSingle());
-                }
-                while (source.TryReadFieldHeader(fieldNumber));
-            }
-            if (obj.Data != null) list.InsertRange(0, obj.Data);
-            obj.Data = list.ToArray();
-        }
         if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<float[]>(), source);
+        List<float> items = Read(obj.Data == null ? null : new List<float>(obj.Data), source);
+        if (items.Count != 0) obj.Data = items.ToArray();
         return obj;
     }
 
@@ -1388,7 +1055,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<float>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<float>), obj.GetType());
         if (obj.Data != default(float))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Fixed32, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(obj.Data, dest);
         }
     }
@@ -1399,7 +1066,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<float>(), source);
-            if (field != 256)
+            if (field != 1)
             {
                 source.SkipField();
                 continue;
@@ -1413,45 +1080,14 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(Battlehub.RTSL.PrimitiveContract<double[]> obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<double[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<double[]>), obj.GetType());
-        if (obj.Data == null) return;
-        foreach (double item in obj.Data)
-        {
-            ProtoWriter.WriteFieldHeader(256, WireType.Fixed64, dest);
-            ProtoWriter.WriteDouble(item, dest);
-        }
+        if (obj.Data != null) Write(new List<double>(obj.Data), dest);
     }
 
     private static Battlehub.RTSL.PrimitiveContract<double[]> Read(Battlehub.RTSL.PrimitiveContract<double[]> obj, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<double[]>(), source);
-            if (field != 256)
-            {
-                source.SkipField();
-                continue;
-            }
-            List<double> list = new List<double>();
-            if (source.WireType == WireType.String)
-            {
-                SubItemToken token = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Fixed64, source)) list.Add(source.ReadDouble());
-                ProtoReader.EndSubItem(token, source);
-            }
-            else
-            {
-                int fieldNumber = source.FieldNumber;
-                do
-                {
-                    list.Add(source.ReadDouble());
-                }
-                while (source.TryReadFieldHeader(fieldNumber));
-            }
-            if (obj.Data != null) list.InsertRange(0, obj.Data);
-            obj.Data = list.ToArray();
-        }
         if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<double[]>(), source);
+        List<double> items = Read(obj.Data == null ? null : new List<double>(obj.Data), source);
+        if (items.Count != 0) obj.Data = items.ToArray();
         return obj;
     }
 
@@ -1460,7 +1096,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<double>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<double>), obj.GetType());
         if (obj.Data != default(double))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Fixed64, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, dest);
             ProtoWriter.WriteDouble(obj.Data, dest);
         }
     }
@@ -1471,7 +1107,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<double>(), source);
-            if (field != 256)
+            if (field != 1)
             {
                 source.SkipField();
                 continue;
@@ -1485,36 +1121,14 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(Battlehub.RTSL.PrimitiveContract<decimal[]> obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<decimal[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<decimal[]>), obj.GetType());
-        if (obj.Data == null) return;
-        foreach (decimal item in obj.Data)
-        {
-            ProtoWriter.WriteFieldHeader(256, WireType.String, dest);
-            BclHelpers.WriteDecimal(item, dest);
-        }
+        if (obj.Data != null) Write(new List<decimal>(obj.Data), dest);
     }
 
     private static Battlehub.RTSL.PrimitiveContract<decimal[]> Read(Battlehub.RTSL.PrimitiveContract<decimal[]> obj, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<decimal[]>(), source);
-            if (field != 256)
-            {
-                source.SkipField();
-                continue;
-            }
-            List<decimal> list = new List<decimal>();
-            int fieldNumber = source.FieldNumber;
-            do
-            {
-                list.Add(BclHelpers.ReadDecimal(source));
-            }
-            while (source.TryReadFieldHeader(fieldNumber));
-            if (obj.Data != null) list.InsertRange(0, obj.Data);
-            obj.Data = list.ToArray();
-        }
         if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<decimal[]>(), source);
+        List<decimal> items = Read(obj.Data == null ? null : new List<decimal>(obj.Data), source);
+        if (items.Count != 0) obj.Data = items.ToArray();
         return obj;
     }
 
@@ -1523,7 +1137,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<decimal>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<decimal>), obj.GetType());
         if (obj.Data != default(decimal))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.String, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             BclHelpers.WriteDecimal(obj.Data, dest);
         }
     }
@@ -1534,7 +1148,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<decimal>(), source);
-            if (field != 256)
+            if (field != 1)
             {
                 source.SkipField();
                 continue;
@@ -1548,41 +1162,14 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentColor[]> obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentColor[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentColor[]>), obj.GetType());
-        if (obj.Data == null) return;
-        foreach (Battlehub.RTSL.PersistentColor item in obj.Data)
-        {
-            if (item == null) continue;
-            ProtoWriter.WriteFieldHeader(256, WireType.String, dest);
-            SubItemToken tok = ProtoWriter.StartSubItem(item, dest);
-            Write(item, dest);
-            ProtoWriter.EndSubItem(tok, dest);
-        }
+        if (obj.Data != null) Write(new List<Battlehub.RTSL.PersistentColor>(obj.Data), dest);
     }
 
     private static Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentColor[]> Read(Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentColor[]> obj, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentColor[]>(), source);
-            if (field != 256)
-            {
-                source.SkipField();
-                continue;
-            }
-            List<Battlehub.RTSL.PersistentColor> list = new List<Battlehub.RTSL.PersistentColor>();
-            int fieldNumber = source.FieldNumber;
-            do
-            {
-                SubItemToken tok = ProtoReader.StartSubItem(source);
-                list.Add(Read((Battlehub.RTSL.PersistentColor)null, source));
-                ProtoReader.EndSubItem(tok, source);
-            }
-            while (source.TryReadFieldHeader(fieldNumber));
-            if (obj.Data != null) list.InsertRange(0, obj.Data);
-            obj.Data = list.ToArray();
-        }
         if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentColor[]>(), source);
+        List<Battlehub.RTSL.PersistentColor> items = Read(obj.Data == null ? null : new List<Battlehub.RTSL.PersistentColor>(obj.Data), source);
+        if (items.Count != 0) obj.Data = items.ToArray();
         return obj;
     }
 
@@ -1591,7 +1178,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentColor>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentColor>), obj.GetType());
         if (obj.Data != null)
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.String, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             SubItemToken tok = ProtoWriter.StartSubItem(obj.Data, dest);
             Write(obj.Data, dest);
             ProtoWriter.EndSubItem(tok, dest);
@@ -1604,7 +1191,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentColor>(), source);
-            if (field != 256)
+            if (field != 1)
             {
                 source.SkipField();
                 continue;
@@ -1620,41 +1207,14 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentVector4[]> obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentVector4[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentVector4[]>), obj.GetType());
-        if (obj.Data == null) return;
-        foreach (Battlehub.RTSL.PersistentVector4 item in obj.Data)
-        {
-            if (item == null) continue;
-            ProtoWriter.WriteFieldHeader(256, WireType.String, dest);
-            SubItemToken tok = ProtoWriter.StartSubItem(item, dest);
-            Write(item, dest);
-            ProtoWriter.EndSubItem(tok, dest);
-        }
+        if (obj.Data != null) Write(new List<Battlehub.RTSL.PersistentVector4>(obj.Data), dest);
     }
 
     private static Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentVector4[]> Read(Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentVector4[]> obj, ProtoReader source)
     {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentVector4[]>(), source);
-            if (field != 256)
-            {
-                source.SkipField();
-                continue;
-            }
-            List<Battlehub.RTSL.PersistentVector4> list = new List<Battlehub.RTSL.PersistentVector4>();
-            int fieldNumber = source.FieldNumber;
-            do
-            {
-                SubItemToken tok = ProtoReader.StartSubItem(source);
-                list.Add(Read((Battlehub.RTSL.PersistentVector4)null, source));
-                ProtoReader.EndSubItem(tok, source);
-            }
-            while (source.TryReadFieldHeader(fieldNumber));
-            if (obj.Data != null) list.InsertRange(0, obj.Data);
-            obj.Data = list.ToArray();
-        }
         if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentVector4[]>(), source);
+        List<Battlehub.RTSL.PersistentVector4> items = Read(obj.Data == null ? null : new List<Battlehub.RTSL.PersistentVector4>(obj.Data), source);
+        if (items.Count != 0) obj.Data = items.ToArray();
         return obj;
     }
 
@@ -1663,7 +1223,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         if (obj.GetType() != typeof(Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentVector4>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentVector4>), obj.GetType());
         if (obj.Data != null)
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.String, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             SubItemToken tok = ProtoWriter.StartSubItem(obj.Data, dest);
             Write(obj.Data, dest);
             ProtoWriter.EndSubItem(tok, dest);
@@ -1676,7 +1236,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (obj == null) ProtoReader.NoteObject(obj = new Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentVector4>(), source);
-            if (field != 256)
+            if (field != 1)
             {
                 source.SkipField();
                 continue;
