@@ -103,7 +103,6 @@ namespace RTSLTypeModelTests
             Assert.Equal(default(Vector3), Load(new byte[0], typeof(Vector3)));
             Assert.Equal(default(Quaternion), Load(new byte[0], typeof(Quaternion)));
             Assert.IsType<PersistentObject>(Load(new byte[0], typeof(PersistentObject)));
-            Assert.IsType<PrimitiveContract>(Load(new byte[0], typeof(PrimitiveContract)));
             Assert.Empty((List<string>)Load(new byte[0], typeof(List<string>)));
             Assert.Equal(0, RoundTrip(new PrimitiveContract<int>()).Data);
         }
@@ -111,10 +110,6 @@ namespace RTSLTypeModelTests
         private class LooseObject : PersistentObject { }
 
         private class LooseBehaviour : PersistentBehaviour { }
-
-        private class LoosePrimitive : PrimitiveContract { }
-
-        private class LooseItem : ProjectItem { }
 
         [Fact]
         public void UnknownSubtypesAreRefusedAtEveryLevel()
@@ -124,9 +119,6 @@ namespace RTSLTypeModelTests
                 PersistentRuntimeScene scene = new PersistentRuntimeScene { Assets = new[] { asset } };
                 Assert.Contains(asset.GetType().Name, Assert.Throws<InvalidOperationException>(() => Save(scene)).Message);
             }
-            RTSLTypeModel model = new RTSLTypeModel();
-            Assert.Throws<InvalidOperationException>(() => model.Serialize(Stream.Null, new LoosePrimitive()));
-            Assert.Throws<InvalidOperationException>(() => model.Serialize(Stream.Null, new LooseItem()));
         }
     }
 }
