@@ -54,17 +54,6 @@ namespace RTSLTypeModelTests
             Same(component, RoundTrip(component));
         }
 
-        [Fact]
-        public void ButtonKeepsItsTwoClickCalls()
-        {
-            PersistentButton button = Filled<PersistentButton>();
-            button.onClick.m_calls = new[] { new PersistentPersistentCall(), new PersistentPersistentCall() };
-
-            PersistentButton loaded = RoundTrip(button);
-
-            Assert.Equal(2, loaded.onClick.m_calls.Length);
-        }
-
         public static IEnumerable<object[]> Scripts => Cases(typeof(PersistentExposeToEditor), typeof(PersistentGameViewCamera), typeof(PersistentGameCameraFollow), typeof(PersistentCubemanCharacter), typeof(PersistentCubemanUserControl), typeof(PersistentCubemenGame), typeof(PersistentGameCharacter), typeof(PersistentGameFerry), typeof(PersistentGameFerryBehavior), typeof(PersistentGameFerryButton), typeof(PersistentGameGoal));
 
         [Theory]

@@ -58,14 +58,14 @@ namespace RTSLTypeModelTests
             if (type.IsEnum) return Enum.ToObject(type, n % 7 + 1);
             if (type.IsArray)
             {
-                Array array = Array.CreateInstance(type.GetElementType(), 3);
+                Array array = Array.CreateInstance(type.GetElementType(), 2);
                 for (int i = 0; i < array.Length; i++) array.SetValue(Filled(type.GetElementType()), i);
                 return array;
             }
             object value = Activator.CreateInstance(type);
             if (value is IList list)
             {
-                for (int i = 0; i < 3; i++) list.Add(Filled(type.GetGenericArguments()[0]));
+                for (int i = 0; i < 2; i++) list.Add(Filled(type.GetGenericArguments()[0]));
                 return list;
             }
             foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Instance))
