@@ -261,34 +261,34 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         /// array writes no bytes, so null and empty arrays are stored the same way and read back
         /// the same way.
         /// </summary>
-        private static void Write(global::Battlehub.RTSL.IntArray a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(global::Battlehub.RTSL.IntArray obj, global::ProtoBuf.ProtoWriter dest)
         {
             // Only the exact IntArray type is supported here; any subclass throws instead of being
             // written without its extra data.
-            if (((object)(a.GetType())) != (typeof(global::Battlehub.RTSL.IntArray))) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSL.IntArray), a.GetType()); }
-            if (a.Array != null)
+            if (obj.GetType() != typeof(global::Battlehub.RTSL.IntArray)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSL.IntArray), obj.GetType()); }
+            if (obj.Array != null)
             {
-                int[] array = a.Array;
+                int[] array = obj.Array;
                 foreach(int num in array) 
                 {
                     // This repeats the header once per element, so an array of n values costs n
                     // headers. For [5, 7] the output is header, 5, header, 7.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     // Negative ints written as varints are sign-extended, so each takes the
                     // maximum varint length.
-                    global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
                 }
             }
         }
         /// <summary>
         /// Reads until the end of the message or sub-item, which is signalled by a field header of
-        /// 0. If a is passed in, values are appended to its existing Array rather than replacing
+        /// 0. If obj is passed in, values are appended to its existing Array rather than replacing
         /// it, which keeps merge semantics.
         /// </summary>
-        private static global::Battlehub.RTSL.IntArray Read(global::Battlehub.RTSL.IntArray a, global::ProtoBuf.ProtoReader b)
+        private static global::Battlehub.RTSL.IntArray Read(global::Battlehub.RTSL.IntArray obj, global::ProtoBuf.ProtoReader source)
         {
             int num;
-            while((num = b.ReadFieldHeader()) > 0)
+            while((num = source.ReadFieldHeader()) > 0)
             {
                 int num2;
                 if(num != 1)
@@ -296,15 +296,15 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                     // The object is created and registered with NoteObject before its fields are
                     // consumed, so reference tracking sees it even when every field is unknown and
                     // skipped.
-                    if(a == null) { global::ProtoBuf.ProtoReader.NoteObject(a = new global::Battlehub.RTSL.IntArray(), b); }
-                    b.SkipField();
+                    if(obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Battlehub.RTSL.IntArray(), source); }
+                    source.SkipField();
                 }
                 else
                 {
                     // Creation is deferred until a field arrives, so a caller-supplied instance is
                     // reused and only a null one gets a new IntArray.
-                    if(a == null) { global::ProtoBuf.ProtoReader.NoteObject(a = new global::Battlehub.RTSL.IntArray(), b); }
-                    int[] array = a.Array;
+                    if(obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Battlehub.RTSL.IntArray(), source); }
+                    int[] array = obj.Array;
                     int[] array2;
                     // Collects the values of this run first, so the final array is allocated once
                     // at its exact size.
@@ -313,26 +313,26 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                     // A String wire type means the writer packed the values into one
                     // length-prefixed block. Both this form and the unpacked form that Write
                     // produces are accepted, so either layout reads back the same.
-                    if (b.WireType == global::ProtoBuf.WireType.String)
+                    if (source.WireType == global::ProtoBuf.WireType.String)
                     {
-                        global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+                        global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
-                            list.Add(b.ReadInt32());
+                            list.Add(source.ReadInt32());
                         }
-                        global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
+                        global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
                     }
                     else
                     {
                         // In the unpacked form, consecutive headers with the same field number are
                         // consumed here. A run broken by other fields is read as several runs, and
                         // each run is appended in turn.
-                        fieldNumber = b.FieldNumber;
+                        fieldNumber = source.FieldNumber;
                         do
                         {
-                            list.Add(b.ReadInt32());
+                            list.Add(source.ReadInt32());
                         }
-                        while (b.TryReadFieldHeader(fieldNumber));
+                        while (source.TryReadFieldHeader(fieldNumber));
                     }
                     // Appends this run after any values already present. For example, an existing
                     // [1, 2] plus an incoming 3, 4 gives [1, 2, 3, 4] with num2 = 2.
@@ -342,50 +342,50 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                     list.CopyTo(array2, num2);
                     // The Array is replaced with a new array, never grown in place, so earlier
                     // holders of the old array do not see the appended values.
-                    if(array2 != null) { a.Array = array2; }
+                    if(array2 != null) { obj.Array = array2; }
                 }
             }
             // An empty message still yields a non-null IntArray. Its Array stays null, so callers
             // must handle a null Array after a round trip of an empty one.
-            if(a == null) { global::ProtoBuf.ProtoReader.NoteObject(a = new global::Battlehub.RTSL.IntArray(), b); }
-            return a;
+            if(obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Battlehub.RTSL.IntArray(), source); }
+            return obj;
         }
         /// <summary>
         /// An AssetItem is written as a nested sub-message under field 1, before the base
         /// ProjectItem fields. Read depends on this layout to upgrade the instance to an AssetItem.
         /// </summary>
-        private static void Write(global::Battlehub.RTSL.Interface.ProjectItem a, global::ProtoBuf.ProtoWriter b)
+        private static void Write(global::Battlehub.RTSL.Interface.ProjectItem obj, global::ProtoBuf.ProtoWriter dest)
         {
             global::Battlehub.RTSL.Interface.AssetItem assetItem;
-            if((assetItem = (a as global::Battlehub.RTSL.Interface.AssetItem)) != null)
+            if((assetItem = (obj as global::Battlehub.RTSL.Interface.AssetItem)) != null)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 // StartSubItem and EndSubItem bracket the nested write so that its length prefix
                 // covers exactly the AssetItem's bytes. Every StartSubItem must be paired with its
                 // EndSubItem on the same writer.
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, b);
-                Write(assetItem, b);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+                Write(assetItem, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             else
             {
                 global::Battlehub.RTSL.Interface.AssetItem assetItem2;
-                if((assetItem2 = (a as global::Battlehub.RTSL.Interface.AssetItem)) != null)
+                if((assetItem2 = (obj as global::Battlehub.RTSL.Interface.AssetItem)) != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1025, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, b);
-                    Write(assetItem2, b);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1025, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+                    Write(assetItem2, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
-                else if(((object)(a.GetType())) != (typeof(global::Battlehub.RTSL.Interface.ProjectItem))) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSL.Interface.ProjectItem), a.GetType()); }
+                else if(obj.GetType() != typeof(global::Battlehub.RTSL.Interface.ProjectItem)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSL.Interface.ProjectItem), obj.GetType()); }
             }
             // ItemID is written only when it is nonzero. A zero ID produces no bytes, and Read
             // then leaves ItemID at the default 0, so the value survives the round trip.
-            long num = a.ItemID;
+            long num = obj.ItemID;
             if(num != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-                global::ProtoBuf.ProtoWriter.WriteInt64(num, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
             }
         }
         /// <summary>
@@ -393,10 +393,10 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         /// skipped. Fields may arrive in any order; an ItemID read before field 1 is carried over
         /// into the AssetItem by the merge below.
         /// </summary>
-        private static global::Battlehub.RTSL.Interface.ProjectItem Read(global::Battlehub.RTSL.Interface.ProjectItem a, global::ProtoBuf.ProtoReader b)
+        private static global::Battlehub.RTSL.Interface.ProjectItem Read(global::Battlehub.RTSL.Interface.ProjectItem obj, global::ProtoBuf.ProtoReader source)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = source.ReadFieldHeader()) > 0)
             {
                 global::ProtoBuf.SubItemToken token;
                 long num3;
@@ -405,56 +405,56 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                     // If a plain ProjectItem has already been built or passed in, a new AssetItem
                     // is created and registered, and Merge copies the data read so far into it.
                     // Without this step the cast that follows would fail.
-                    if (a != null && !(a is global::Battlehub.RTSL.Interface.AssetItem))
+                    if (obj != null && !(obj is global::Battlehub.RTSL.Interface.AssetItem))
                     {
                         global::Battlehub.RTSL.Interface.AssetItem target = new global::Battlehub.RTSL.Interface.AssetItem();
-                        global::ProtoBuf.ProtoReader.NoteObject(target, b);
-                        a = (global::Battlehub.RTSL.Interface.ProjectItem)global::ProtoBuf.ProtoReader.Merge(b, a, target);
+                        global::ProtoBuf.ProtoReader.NoteObject(target, source);
+                        obj = (global::Battlehub.RTSL.Interface.ProjectItem)global::ProtoBuf.ProtoReader.Merge(source, obj, target);
                     }
-                    // A null a is passed through as null here, and the nested Read then creates
+                    // A null obj is passed through as null here, and the nested Read then creates
                     // the AssetItem itself.
-                    global::Battlehub.RTSL.Interface.AssetItem assetItem = (global::Battlehub.RTSL.Interface.AssetItem)a;
-                    token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                    global::Battlehub.RTSL.Interface.AssetItem assetItem2 = Read(assetItem, b);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, b);
-                    // From here on a refers to the AssetItem, so a later field 2 sets ItemID on
+                    global::Battlehub.RTSL.Interface.AssetItem assetItem = (global::Battlehub.RTSL.Interface.AssetItem)obj;
+                    token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Battlehub.RTSL.Interface.AssetItem assetItem2 = Read(assetItem, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    // From here on obj refers to the AssetItem, so a later field 2 sets ItemID on
                     // that same object.
-                    a = assetItem2;
+                    obj = assetItem2;
                 }
                 else if (num == 2)
                 {
                     // ItemID may arrive before or without field 1. In that case a plain
                     // ProjectItem is created first and may later be upgraded by the field-1
                     // branch.
-                    if (a == null) { global::ProtoBuf.ProtoReader.NoteObject(a = new global::Battlehub.RTSL.Interface.ProjectItem(), b); }
-                    num3 = b.ReadInt64();
-                    a.ItemID = num3;
+                    if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Battlehub.RTSL.Interface.ProjectItem(), source); }
+                    num3 = source.ReadInt64();
+                    obj.ItemID = num3;
                     continue;
                 }
                 else if (num == 1025)
                 {
-                    if (a != null && !(a is global::Battlehub.RTSL.Interface.AssetItem))
+                    if (obj != null && !(obj is global::Battlehub.RTSL.Interface.AssetItem))
                     {
                         global::Battlehub.RTSL.Interface.AssetItem target = new global::Battlehub.RTSL.Interface.AssetItem();
-                        global::ProtoBuf.ProtoReader.NoteObject(target, b);
-                        a = (global::Battlehub.RTSL.Interface.ProjectItem)global::ProtoBuf.ProtoReader.Merge(b, a, target);
+                        global::ProtoBuf.ProtoReader.NoteObject(target, source);
+                        obj = (global::Battlehub.RTSL.Interface.ProjectItem)global::ProtoBuf.ProtoReader.Merge(source, obj, target);
                     }
-                    global::Battlehub.RTSL.Interface.AssetItem assetItem = (global::Battlehub.RTSL.Interface.AssetItem)a;
-                    token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                    global::Battlehub.RTSL.Interface.AssetItem assetItem2 = Read(assetItem, b);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, b);
-                    a = assetItem2;
+                    global::Battlehub.RTSL.Interface.AssetItem assetItem = (global::Battlehub.RTSL.Interface.AssetItem)obj;
+                    token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Battlehub.RTSL.Interface.AssetItem assetItem2 = Read(assetItem, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    obj = assetItem2;
                 }
                 else
                 {
                     // Unknown fields are skipped so that data carrying extra fields can still be
                     // read. The object is created first so that the result is never null.
-                    if (a == null) { global::ProtoBuf.ProtoReader.NoteObject(a = new global::Battlehub.RTSL.Interface.ProjectItem(), b); }
-                    b.SkipField();
+                    if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Battlehub.RTSL.Interface.ProjectItem(), source); }
+                    source.SkipField();
                 }
             }
             // An empty message yields a plain ProjectItem with ItemID 0.
-            if (a == null) { global::ProtoBuf.ProtoReader.NoteObject(a = new global::Battlehub.RTSL.Interface.ProjectItem(), b); }
-            return a;
+            if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Battlehub.RTSL.Interface.ProjectItem(), source); }
+            return obj;
         }
 }
