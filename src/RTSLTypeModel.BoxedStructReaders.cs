@@ -12,7 +12,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 	/// caller's boxed object is never changed in place. Only the returned object carries the read
 	/// data.
 	/// </summary>
-	internal static object _150(object value, ProtoReader source)
+	internal static object ReadBoxedCollisionModule(object value, ProtoReader source)
 	{
 		// A struct arrives as null only when there is no existing value. The cast throws
 		// InvalidCastException if value boxes any other type.
@@ -25,7 +25,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.CollisionModule), source);
 	}
 
-	internal static object _152(object value, ProtoReader source)
+	internal static object ReadBoxedColorBySpeedModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -34,7 +34,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.ColorBySpeedModule), source);
 	}
 
-	internal static object _154(object value, ProtoReader source)
+	internal static object ReadBoxedColorOverLifetimeModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -43,7 +43,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.ColorOverLifetimeModule), source);
 	}
 
-	internal static object _156(object value, ProtoReader source)
+	internal static object ReadBoxedCustomDataModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -52,7 +52,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.CustomDataModule), source);
 	}
 
-	internal static object _158(object value, ProtoReader source)
+	internal static object ReadBoxedEmissionModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -61,7 +61,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.EmissionModule), source);
 	}
 
-	internal static object _160(object value, ProtoReader source)
+	internal static object ReadBoxedExternalForcesModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -70,7 +70,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.ExternalForcesModule), source);
 	}
 
-	internal static object _162(object value, ProtoReader source)
+	internal static object ReadBoxedForceOverLifetimeModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -79,7 +79,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.ForceOverLifetimeModule), source);
 	}
 
-	internal static object _164(object value, ProtoReader source)
+	internal static object ReadBoxedInheritVelocityModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -88,7 +88,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.InheritVelocityModule), source);
 	}
 
-	internal static object _166(object value, ProtoReader source)
+	internal static object ReadBoxedLightsModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -97,7 +97,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.LightsModule), source);
 	}
 
-	internal static object _168(object value, ProtoReader source)
+	internal static object ReadBoxedLimitVelocityOverLifetimeModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -106,7 +106,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.LimitVelocityOverLifetimeModule), source);
 	}
 
-	internal static object _170(object value, ProtoReader source)
+	internal static object ReadBoxedMainModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -115,7 +115,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.MainModule), source);
 	}
 
-	internal static object _172(object value, ProtoReader source)
+	internal static object ReadBoxedMinMaxCurve(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -124,7 +124,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.MinMaxCurve), source);
 	}
 
-	internal static object _174(object value, ProtoReader source)
+	internal static object ReadBoxedMinMaxGradient(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -133,7 +133,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.MinMaxGradient), source);
 	}
 
-	internal static object _176(object value, ProtoReader source)
+	internal static object ReadBoxedNoiseModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -142,7 +142,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.NoiseModule), source);
 	}
 
-	internal static object _178(object value, ProtoReader source)
+	internal static object ReadBoxedRotationBySpeedModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -151,7 +151,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.RotationBySpeedModule), source);
 	}
 
-	internal static object _180(object value, ProtoReader source)
+	internal static object ReadBoxedRotationOverLifetimeModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -160,7 +160,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.RotationOverLifetimeModule), source);
 	}
 
-	internal static object _182(object value, ProtoReader source)
+	internal static object ReadBoxedShapeModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -169,7 +169,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.ShapeModule), source);
 	}
 
-	internal static object _184(object value, ProtoReader source)
+	internal static object ReadBoxedSizeBySpeedModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -178,7 +178,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.SizeBySpeedModule), source);
 	}
 
-	internal static object _186(object value, ProtoReader source)
+	internal static object ReadBoxedSizeOverLifetimeModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -187,7 +187,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.SizeOverLifetimeModule), source);
 	}
 
-	internal static object _188(object value, ProtoReader source)
+	internal static object ReadBoxedSubEmittersModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -196,7 +196,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.SubEmittersModule), source);
 	}
 
-	internal static object _190(object value, ProtoReader source)
+	internal static object ReadBoxedTextureSheetAnimationModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -205,7 +205,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.TextureSheetAnimationModule), source);
 	}
 
-	internal static object _192(object value, ProtoReader source)
+	internal static object ReadBoxedTrailModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -214,7 +214,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.TrailModule), source);
 	}
 
-	internal static object _194(object value, ProtoReader source)
+	internal static object ReadBoxedTriggerModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -223,7 +223,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.TriggerModule), source);
 	}
 
-	internal static object _196(object value, ProtoReader source)
+	internal static object ReadBoxedVelocityOverLifetimeModule(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -232,7 +232,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(ParticleSystem.VelocityOverLifetimeModule), source);
 	}
 
-	internal static object _198(object value, ProtoReader source)
+	internal static object ReadBoxedQuaternion(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -243,7 +243,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(Quaternion), source);
 	}
 
-	internal static object _200(object value, ProtoReader source)
+	internal static object ReadBoxedRect(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -253,7 +253,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(Rect), source);
 	}
 
-	internal static object _202(object value, ProtoReader source)
+	internal static object ReadBoxedScene(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -264,7 +264,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(Scene), source);
 	}
 
-	internal static object _204(object value, ProtoReader source)
+	internal static object ReadBoxedSpriteState(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -273,7 +273,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		return Read(default(SpriteState), source);
 	}
 
-	internal static object _206(object value, ProtoReader source)
+	internal static object ReadBoxedBurst(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
