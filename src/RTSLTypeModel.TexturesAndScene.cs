@@ -109,7 +109,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 		return value;
 	}
 
-	private static void Write(UnityEngine.Battlehub.SL2.PersistentRectTransform value, ProtoBuf.ProtoWriter source) {
+	private static void Write(UnityEngine.Battlehub.SL2.PersistentRectTransform value, ProtoBuf.ProtoWriter dest) {
 		// value must be non-null, because GetType on null throws NullReferenceException. Subtypes
 		// are rejected, since only this type's fields would be written.
 		if (((object)value).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentRectTransform)) {
@@ -121,59 +121,59 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 		if (anchorMin != null) {
 			// WireType.String here means length-delimited. StartSubItem and EndSubItem bracket the
 			// nested vector so its length prefix is correct, and they must stay paired.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.String, source);
-			ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoWriter.StartSubItem(anchorMin, source);
-			Write(anchorMin, source);
-			ProtoBuf.ProtoWriter.EndSubItem(val2, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoWriter.StartSubItem(anchorMin, dest);
+			Write(anchorMin, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(val2, dest);
 		}
 		UnityEngine.Battlehub.SL2.PersistentVector2 anchorMax = value.anchorMax;
 		if (anchorMax != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.String, source);
-			ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem(anchorMax, source);
-			Write(anchorMax, source);
-			ProtoBuf.ProtoWriter.EndSubItem(val3, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem(anchorMax, dest);
+			Write(anchorMax, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(val3, dest);
 		}
 		UnityEngine.Battlehub.SL2.PersistentVector2 anchoredPosition = value.anchoredPosition;
 		if (anchoredPosition != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.String, source);
-			ProtoBuf.SubItemToken val4 = ProtoBuf.ProtoWriter.StartSubItem(anchoredPosition, source);
-			Write(anchoredPosition, source);
-			ProtoBuf.ProtoWriter.EndSubItem(val4, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken val4 = ProtoBuf.ProtoWriter.StartSubItem(anchoredPosition, dest);
+			Write(anchoredPosition, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(val4, dest);
 		}
 		UnityEngine.Battlehub.SL2.PersistentVector2 sizeDelta = value.sizeDelta;
 		if (sizeDelta != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.String, source);
-			ProtoBuf.SubItemToken val5 = ProtoBuf.ProtoWriter.StartSubItem(sizeDelta, source);
-			Write(sizeDelta, source);
-			ProtoBuf.ProtoWriter.EndSubItem(val5, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken val5 = ProtoBuf.ProtoWriter.StartSubItem(sizeDelta, dest);
+			Write(sizeDelta, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(val5, dest);
 		}
 		UnityEngine.Battlehub.SL2.PersistentVector2 pivot = value.pivot;
 		if (pivot != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.String, source);
-			ProtoBuf.SubItemToken val6 = ProtoBuf.ProtoWriter.StartSubItem(pivot, source);
-			Write(pivot, source);
-			ProtoBuf.ProtoWriter.EndSubItem(val6, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken val6 = ProtoBuf.ProtoWriter.StartSubItem(pivot, dest);
+			Write(pivot, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(val6, dest);
 		}
 		Battlehub.RTSL.PersistentVector3 anchoredPosition3D = value.anchoredPosition3D;
 		if (anchoredPosition3D != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.String, source);
-			ProtoBuf.SubItemToken val7 = ProtoBuf.ProtoWriter.StartSubItem(anchoredPosition3D, source);
-			Write(anchoredPosition3D, source);
-			ProtoBuf.ProtoWriter.EndSubItem(val7, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken val7 = ProtoBuf.ProtoWriter.StartSubItem(anchoredPosition3D, dest);
+			Write(anchoredPosition3D, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(val7, dest);
 		}
 		UnityEngine.Battlehub.SL2.PersistentVector2 offsetMin = value.offsetMin;
 		if (offsetMin != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.String, source);
-			ProtoBuf.SubItemToken val8 = ProtoBuf.ProtoWriter.StartSubItem(offsetMin, source);
-			Write(offsetMin, source);
-			ProtoBuf.ProtoWriter.EndSubItem(val8, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken val8 = ProtoBuf.ProtoWriter.StartSubItem(offsetMin, dest);
+			Write(offsetMin, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(val8, dest);
 		}
 		UnityEngine.Battlehub.SL2.PersistentVector2 offsetMax = value.offsetMax;
 		if (offsetMax != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.String, source);
-			ProtoBuf.SubItemToken val9 = ProtoBuf.ProtoWriter.StartSubItem(offsetMax, source);
-			Write(offsetMax, source);
-			ProtoBuf.ProtoWriter.EndSubItem(val9, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken val9 = ProtoBuf.ProtoWriter.StartSubItem(offsetMax, dest);
+			Write(offsetMax, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(val9, dest);
 		}
 	}
 
@@ -333,7 +333,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 	/// No fields are written. The matching Read skips every field, so a round trip yields a default
 	/// instance.
 	/// </summary>
-	private static void Write(UnityEngine.Battlehub.SL2.PersistentRenderTexture value, ProtoBuf.ProtoWriter source) {
+	private static void Write(UnityEngine.Battlehub.SL2.PersistentRenderTexture value, ProtoBuf.ProtoWriter dest) {
 		if (((object)value).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentRenderTexture)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentRenderTexture), ((object)value).GetType());
 		}
@@ -360,21 +360,21 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 		return value;
 	}
 
-	private static void Write(UnityEngine.Battlehub.SL2.PersistentTexture2D value, ProtoBuf.ProtoWriter source) {
+	private static void Write(UnityEngine.Battlehub.SL2.PersistentTexture2D value, ProtoBuf.ProtoWriter dest) {
 		if (((object)value).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentTexture2D)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentTexture2D), ((object)value).GetType());
 		}
 		byte[] m_bytes = value.m_bytes;
 		if (m_bytes != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-			ProtoBuf.ProtoWriter.WriteBytes(m_bytes, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteBytes(m_bytes, dest);
 		}
 		bool m_isReadable = value.m_isReadable;
 		// False is the default and is not written. A target that already holds true keeps true
 		// when the stream omits this field.
 		if (m_isReadable) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, source);
-			ProtoBuf.ProtoWriter.WriteBoolean(m_isReadable, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteBoolean(m_isReadable, dest);
 		}
 	}
 
@@ -424,7 +424,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 	/// No fields are written. The matching Read skips every field, so a round trip yields a default
 	/// instance.
 	/// </summary>
-	private static void Write(UnityEngine.Battlehub.SL2.PersistentTexture3D value, ProtoBuf.ProtoWriter source) {
+	private static void Write(UnityEngine.Battlehub.SL2.PersistentTexture3D value, ProtoBuf.ProtoWriter dest) {
 		if (((object)value).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentTexture3D)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentTexture3D), ((object)value).GetType());
 		}
@@ -451,7 +451,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 	/// value must be non-null and exactly this type. Field 1 repeats once per non-null asset, and
 	/// field 2 repeats once per identifier.
 	/// </summary>
-	private static void Write(Battlehub.RTSL.PersistentRuntimeScene value, ProtoBuf.ProtoWriter source) {
+	private static void Write(Battlehub.RTSL.PersistentRuntimeScene value, ProtoBuf.ProtoWriter dest) {
 		if (((object)value).GetType() != typeof(Battlehub.RTSL.PersistentRuntimeScene)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PersistentRuntimeScene), ((object)value).GetType());
 		}
@@ -465,10 +465,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 				if (array[i] == null) {
 					continue;
 				}
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-				ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoWriter.StartSubItem(array[i], source);
-				Write(array[i], source);
-				ProtoBuf.ProtoWriter.EndSubItem(val2, source);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+				ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoWriter.StartSubItem(array[i], dest);
+				Write(array[i], dest);
+				ProtoBuf.ProtoWriter.EndSubItem(val2, dest);
 			}
 		}
 		int[] assetIdentifiers = value.AssetIdentifiers;
@@ -477,8 +477,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 			// Identifiers are written unpacked, with one header per value. The reader accepts both
 			// this form and the packed form.
 			foreach (int value2 in array2) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, source);
-				ProtoBuf.ProtoWriter.WriteInt32(value2, source);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
 			}
 		}
 	}
@@ -593,7 +593,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 		return value;
 	}
 
-	private static void Write(UnityEngine.Battlehub.SL2.PersistentVector2 value, ProtoBuf.ProtoWriter source) {
+	private static void Write(UnityEngine.Battlehub.SL2.PersistentVector2 value, ProtoBuf.ProtoWriter dest) {
 		if (((object)value).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentVector2)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentVector2), ((object)value).GetType());
 		}
@@ -602,13 +602,13 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 		// merging into an existing vector keeps that vector's previous value for the omitted
 		// component.
 		if (x != 0f) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Fixed32, source);
-			ProtoBuf.ProtoWriter.WriteSingle(x, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(x, dest);
 		}
 		float y = value.y;
 		if (y != 0f) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Fixed32, source);
-			ProtoBuf.ProtoWriter.WriteSingle(y, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(y, dest);
 		}
 	}
 
@@ -648,7 +648,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 		return value;
 	}
 
-	private static void Write(UnityEngine.Vector2 value, ProtoBuf.ProtoWriter source) {
+	private static void Write(UnityEngine.Vector2 value, ProtoBuf.ProtoWriter dest) {
 		// This converts through PersistentVector2 and writes the same field numbers, 256 and 257.
 		// As a result, UnityEngine.Vector2 and PersistentVector2 share one wire layout.
 		UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector = (UnityEngine.Battlehub.SL2.PersistentVector2)value;
@@ -657,13 +657,13 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 		}
 		float x = persistentVector.x;
 		if (x != 0f) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Fixed32, source);
-			ProtoBuf.ProtoWriter.WriteSingle(x, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(x, dest);
 		}
 		float y = persistentVector.y;
 		if (y != 0f) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Fixed32, source);
-			ProtoBuf.ProtoWriter.WriteSingle(y, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(y, dest);
 		}
 	}
 
@@ -711,24 +711,24 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 	/// This uses the same layout as PersistentVector2, plus z on field 258. Zero components are
 	/// omitted.
 	/// </summary>
-	private static void Write(Battlehub.RTSL.PersistentVector3 value, ProtoBuf.ProtoWriter source) {
+	private static void Write(Battlehub.RTSL.PersistentVector3 value, ProtoBuf.ProtoWriter dest) {
 		if (((object)value).GetType() != typeof(Battlehub.RTSL.PersistentVector3)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PersistentVector3), ((object)value).GetType());
 		}
 		float x = value.x;
 		if (x != 0f) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Fixed32, source);
-			ProtoBuf.ProtoWriter.WriteSingle(x, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(x, dest);
 		}
 		float y = value.y;
 		if (y != 0f) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Fixed32, source);
-			ProtoBuf.ProtoWriter.WriteSingle(y, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(y, dest);
 		}
 		float z = value.z;
 		if (z != 0f) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Fixed32, source);
-			ProtoBuf.ProtoWriter.WriteSingle(z, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(z, dest);
 		}
 	}
 }

@@ -45,10 +45,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Reads x, y and z (tags 256 to 258) into field, creating it when first needed. Tags may
+    /// Reads x, y and z (tags 256 to 258) into obj, creating it when first needed. Tags may
     /// arrive in any order. A repeated tag overwrites the earlier value, so the last one wins.
     /// </summary>
-    private static PersistentVector3 Read(PersistentVector3 field, ProtoBuf.ProtoReader source)
+    private static PersistentVector3 Read(PersistentVector3 obj, ProtoBuf.ProtoReader source)
     {
         int tag;
         // A header value of zero or below ends the loop. Every tag seen before that is consumed
@@ -59,49 +59,49 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             {
                 case 256:
                     // A component missing from the stream is never assigned here. When a non-null
-                    // field is passed in, a zero that the writer skipped leaves the old value of
+                    // obj is passed in, a zero that the writer skipped leaves the old value of
                     // that component in place and does not reset it to zero.
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new PersistentVector3();
                         // The new instance is noted with the reader as soon as it is created,
                         // before any component is assigned. Every creation path in these readers
                         // does the same, including the one after the loop.
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     var value = source.ReadSingle();
-                    field.x = value;
+                    obj.x = value;
                     continue;
                 case 257:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new PersistentVector3();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     value = source.ReadSingle();
-                    field.y = value;
+                    obj.y = value;
                     continue;
                 case 258:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new PersistentVector3();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     value = source.ReadSingle();
-                    field.z = value;
+                    obj.z = value;
                     continue;
                 // An unknown tag still creates the target, so a message holding only unrecognised
                 // fields returns an object and not null. Its data is then skipped, so extra fields
                 // in saved data do not stop the load.
                 default:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new PersistentVector3();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     source.SkipField();
                     // This break leaves only the switch, not the while loop, so reading carries on
@@ -111,27 +111,27 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             }
         }
         // A message with no fields, as written for an all-zero value, still yields a new instance
-        // here. Callers therefore get an object back and never null, even when field came in as
+        // here. Callers therefore get an object back and never null, even when obj came in as
         // null.
-        if (field == null)
+        if (obj == null)
         {
             var x = new PersistentVector3();
             ProtoBuf.ProtoReader.NoteObject(x, source);
-            field = x;
+            obj = x;
         }
-        return field;
+        return obj;
     }
 
     /// <summary>
     /// Struct counterpart of the PersistentVector3 reader above, with the same tag layout and the
     /// same handling of absent and unknown tags.
     /// </summary>
-    private static UnityEngine.Vector3 Read(UnityEngine.Vector3 field, ProtoBuf.ProtoReader source)
+    private static UnityEngine.Vector3 Read(UnityEngine.Vector3 obj, ProtoBuf.ProtoReader source)
     {
         // The Vector3 struct is turned into a PersistentVector3 through that type's conversion
         // operator. Components read from the stream are set on that object, and the result is
         // converted back at the end.
-        var persistentObj = (PersistentVector3)field;
+        var persistentObj = (PersistentVector3)obj;
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
         {
@@ -186,8 +186,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         }
         // The Vector3 parameter was passed by value, so the caller sees the decoded vector only
         // through the return value.
-        field = (Vector3)persistentObj;
-        return field;
+        obj = (Vector3)persistentObj;
+        return obj;
     }
 
     /// <summary>
@@ -226,11 +226,11 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
 
     }
     /// <summary>
-    /// Reads x, y, z and w into field by the same rules as the PersistentVector3 reader. Absent
+    /// Reads x, y, z and w into obj by the same rules as the PersistentVector3 reader. Absent
     /// tags leave existing values, unknown tags are skipped, and an empty message yields a new
     /// instance.
     /// </summary>
-    private static PersistentVector4 Read(PersistentVector4 field, ProtoBuf.ProtoReader source)
+    private static PersistentVector4 Read(PersistentVector4 obj, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -238,63 +238,63 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             switch (tag)
             {
                 case 256:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new PersistentVector4();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     var value = source.ReadSingle();
-                    field.x = value;
+                    obj.x = value;
                     continue;
                 case 257:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new PersistentVector4();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     value = source.ReadSingle();
-                    field.y = value;
+                    obj.y = value;
                     continue;
                 case 258:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new PersistentVector4();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     value = source.ReadSingle();
-                    field.z = value;
+                    obj.z = value;
                     continue;
                 case 259:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new PersistentVector4();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     value = source.ReadSingle();
-                    field.w = value;
+                    obj.w = value;
                     continue;
                 default:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new PersistentVector4();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     source.SkipField();
                     break;
             }
         }
-        if (field == null)
+        if (obj == null)
         {
             var x = new PersistentVector4();
             ProtoBuf.ProtoReader.NoteObject(x, source);
-            field = x;
+            obj = x;
         }
-        return field;
+        return obj;
     }
 
     /// <summary>
@@ -334,9 +334,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     /// Struct version of the Vector4 reader. The parameter is converted to PersistentVector4 first,
     /// and the result is converted back for the return value.
     /// </summary>
-    private static UnityEngine.Vector4 Read(UnityEngine.Vector4 field, ProtoBuf.ProtoReader source)
+    private static UnityEngine.Vector4 Read(UnityEngine.Vector4 obj, ProtoBuf.ProtoReader source)
     {
-        var persistentObj = (PersistentVector4)field;
+        var persistentObj = (PersistentVector4)obj;
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
         {
@@ -399,8 +399,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(x, source);
             persistentObj = x;
         }
-        field = (Vector4)persistentObj;
-        return field;
+        obj = (Vector4)persistentObj;
+        return obj;
     }
     private static void Write(PersistentColor value, ProtoBuf.ProtoWriter dest)
     {
@@ -435,9 +435,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     }
     /// <summary>
     /// Fills r, g, b and a from tags 256 to 259. A channel absent from the stream keeps its current
-    /// value in field, and an all-zero colour comes back as a new instance.
+    /// value in obj, and an all-zero colour comes back as a new instance.
     /// </summary>
-    private static PersistentColor Read(PersistentColor field, ProtoBuf.ProtoReader source)
+    private static PersistentColor Read(PersistentColor obj, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -445,63 +445,63 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             switch (tag)
             {
                 case 256:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new PersistentColor();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     var value = source.ReadSingle();
-                    field.r = value;
+                    obj.r = value;
                     continue;
                 case 257:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new PersistentColor();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     value = source.ReadSingle();
-                    field.g = value;
+                    obj.g = value;
                     continue;
                 case 258:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new PersistentColor();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     value = source.ReadSingle();
-                    field.b = value;
+                    obj.b = value;
                     continue;
                 case 259:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new PersistentColor();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     value = source.ReadSingle();
-                    field.a = value;
+                    obj.a = value;
                     continue;
                 default:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new PersistentColor();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     source.SkipField();
                     break;
             }
         }
-        if (field == null)
+        if (obj == null)
         {
             var x = new PersistentColor();
             ProtoBuf.ProtoReader.NoteObject(x, source);
-            field = x;
+            obj = x;
         }
-        return field;
+        return obj;
     }
 
     /// <summary>
@@ -541,9 +541,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     /// Struct version of the colour reader. The decoded colour is returned and is not stored in the
     /// caller's value.
     /// </summary>
-    private static UnityEngine.Color Read(UnityEngine.Color field, ProtoBuf.ProtoReader source)
+    private static UnityEngine.Color Read(UnityEngine.Color obj, ProtoBuf.ProtoReader source)
     {
-        var persistentObj = (PersistentColor)field;
+        var persistentObj = (PersistentColor)obj;
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
         {
@@ -606,8 +606,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(x, source);
             persistentObj = x;
         }
-        field = (Color)persistentObj;
-        return field;
+        obj = (Color)persistentObj;
+        return obj;
     }
     /// <summary>
     /// Byte-channel colour with the same tags as PersistentColor, but written with WireType.Variant
@@ -648,7 +648,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         }
 
     }
-    private static UnityEngine.Battlehub.SL2.PersistentColor32 Read(UnityEngine.Battlehub.SL2.PersistentColor32 field, ProtoBuf.ProtoReader source)
+    private static UnityEngine.Battlehub.SL2.PersistentColor32 Read(UnityEngine.Battlehub.SL2.PersistentColor32 obj, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -656,63 +656,63 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             switch (tag)
             {
                 case 256:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new UnityEngine.Battlehub.SL2.PersistentColor32();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     var value = source.ReadByte();
-                    field.r = value;
+                    obj.r = value;
                     continue;
                 case 257:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new UnityEngine.Battlehub.SL2.PersistentColor32();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     value = source.ReadByte();
-                    field.g = value;
+                    obj.g = value;
                     continue;
                 case 258:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new UnityEngine.Battlehub.SL2.PersistentColor32();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     value = source.ReadByte();
-                    field.b = value;
+                    obj.b = value;
                     continue;
                 case 259:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new UnityEngine.Battlehub.SL2.PersistentColor32();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     value = source.ReadByte();
-                    field.a = value;
+                    obj.a = value;
                     continue;
                 default:
-                    if (field == null)
+                    if (obj == null)
                     {
                         var x = new UnityEngine.Battlehub.SL2.PersistentColor32();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
-                        field = x;
+                        obj = x;
                     }
                     source.SkipField();
                     break;
             }
         }
-        if (field == null)
+        if (obj == null)
         {
             var x = new UnityEngine.Battlehub.SL2.PersistentColor32();
             ProtoBuf.ProtoReader.NoteObject(x, source);
-            field = x;
+            obj = x;
         }
-        return field;
+        return obj;
     }
     /// <summary>
     /// Writes a Color32 by converting it to PersistentColor32. For the same channel values, the
@@ -751,9 +751,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     /// Struct version of the Color32 reader. The decoded colour reaches the caller only through the
     /// return value.
     /// </summary>
-    private static UnityEngine.Color32 Read(UnityEngine.Color32 field, ProtoBuf.ProtoReader source)
+    private static UnityEngine.Color32 Read(UnityEngine.Color32 obj, ProtoBuf.ProtoReader source)
     {
-        var persistentObj = (UnityEngine.Battlehub.SL2.PersistentColor32)field;
+        var persistentObj = (UnityEngine.Battlehub.SL2.PersistentColor32)obj;
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
         {
@@ -816,8 +816,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(x, source);
             persistentObj = x;
         }
-        field = (Color32)persistentObj;
-        return field;
+        obj = (Color32)persistentObj;
+        return obj;
     }
 
     /// <summary>
