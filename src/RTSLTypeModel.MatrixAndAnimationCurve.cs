@@ -218,128 +218,96 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 			
 			ProtoWriter.WriteFieldHeader(256, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp0, dest);
-		} else {
-			
 		}
 		float ctmp3 = obj.m10;
 		if(ctmp3 != 0f) {
 			
 			ProtoWriter.WriteFieldHeader(257, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp3, dest);
-		} else {
-			
 		}
 		float ctmp6 = obj.m20;
 		if(ctmp6 != 0f) {
 			
 			ProtoWriter.WriteFieldHeader(258, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp6, dest);
-		} else {
-			
 		}
 		float ctmp9 = obj.m30;
 		if(ctmp9 != 0f) {
 			
 			ProtoWriter.WriteFieldHeader(259, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp9, dest);
-		} else {
-			
 		}
 		float ctmp12 = obj.m01;
 		if(ctmp12 != 0f) {
 			
 			ProtoWriter.WriteFieldHeader(260, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp12, dest);
-		} else {
-			
 		}
 		float ctmp15 = obj.m11;
 		if(ctmp15 != 0f) {
 			
 			ProtoWriter.WriteFieldHeader(261, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp15, dest);
-		} else {
-			
 		}
 		float ctmp18 = obj.m21;
 		if(ctmp18 != 0f) {
 			
 			ProtoWriter.WriteFieldHeader(262, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp18, dest);
-		} else {
-			
 		}
 		float ctmp21 = obj.m31;
 		if(ctmp21 != 0f) {
 			
 			ProtoWriter.WriteFieldHeader(263, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp21, dest);
-		} else {
-			
 		}
 		float ctmp24 = obj.m02;
 		if(ctmp24 != 0f) {
 			
 			ProtoWriter.WriteFieldHeader(264, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp24, dest);
-		} else {
-			
 		}
 		float ctmp27 = obj.m12;
 		if(ctmp27 != 0f) {
 			
 			ProtoWriter.WriteFieldHeader(265, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp27, dest);
-		} else {
-			
 		}
 		float ctmp30 = obj.m22;
 		if(ctmp30 != 0f) {
 			
 			ProtoWriter.WriteFieldHeader(266, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp30, dest);
-		} else {
-			
 		}
 		float ctmp33 = obj.m32;
 		if(ctmp33 != 0f) {
 			
 			ProtoWriter.WriteFieldHeader(267, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp33, dest);
-		} else {
-			
 		}
 		float ctmp36 = obj.m03;
 		if(ctmp36 != 0f) {
 			
 			ProtoWriter.WriteFieldHeader(268, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp36, dest);
-		} else {
-			
 		}
 		float ctmp39 = obj.m13;
 		if(ctmp39 != 0f) {
 			
 			ProtoWriter.WriteFieldHeader(269, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp39, dest);
-		} else {
-			
 		}
 		float ctmp42 = obj.m23;
 		if(ctmp42 != 0f) {
 			
 			ProtoWriter.WriteFieldHeader(270, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp42, dest);
-		} else {
-			
 		}
 		float ctmp45 = obj.m33;
 		if(ctmp45 != 0f) {
 			
 			ProtoWriter.WriteFieldHeader(271, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(ctmp45, dest);
-		} else {
-			
 		}
 	}
 	/// <summary>
@@ -549,8 +517,6 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
-		} else {
-			
 		}
 		UnityEngine.WrapMode ctmp3 = value.preWrapMode;
 		// WrapMode.Default is omitted. On reading, the field then keeps the value of the new curve
@@ -559,16 +525,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 			
 			ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)ctmp3, dest);
-		} else {
-			
 		}
 		UnityEngine.WrapMode ctmp6 = value.postWrapMode;
 		if(ctmp6 != UnityEngine.WrapMode.Default) {
 			
 			ProtoWriter.WriteFieldHeader(258, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)ctmp6, dest);
-		} else {
-			
 		}
 	}
 	/// <summary>
@@ -605,13 +567,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 				} while(source.TryReadFieldHeader(fieldNumber));
 				global::UnityEngine.Battlehub.SL2.PersistentKeyframe[] atmp = av0;
 				int aL = atmp == null ? 0 : atmp.Length;
-				// From here on, fieldNumber holds the count of existing keys and serves as the
-				// copy offset for the new ones.
-				fieldNumber = aL;
 				av1 = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe[aL + av2.Count];
-				if(fieldNumber != 0) av0.CopyTo(av1, 0);
-				av2.CopyTo(av1, fieldNumber);
-				av1 = av1;
+				if(aL != 0) av0.CopyTo(av1, 0);
+				av2.CopyTo(av1, aL);
 				if(av1 != null) {
 					value.keys = av1;
 				}
@@ -673,24 +631,18 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
-		} else {
-			
 		}
 		UnityEngine.WrapMode ctmp3 = obj.preWrapMode;
 		if(ctmp3 != UnityEngine.WrapMode.Default) {
 			
 			ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)ctmp3, dest);
-		} else {
-			
 		}
 		UnityEngine.WrapMode ctmp6 = obj.postWrapMode;
 		if(ctmp6 != UnityEngine.WrapMode.Default) {
 			
 			ProtoWriter.WriteFieldHeader(258, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int)ctmp6, dest);
-		} else {
-			
 		}
 	}
 	/// <summary>
@@ -721,11 +673,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 				} while(source.TryReadFieldHeader(fieldNumber));
 				global::UnityEngine.Battlehub.SL2.PersistentKeyframe[] asctmp0 = av0;
 				int asctmp1 = asctmp0 == null ? 0 : asctmp0.Length;
-				fieldNumber = asctmp1;
 				av1 = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe[asctmp1 + av2.Count];
-				if(fieldNumber != 0) av0.CopyTo(av1, 0);
-				av2.CopyTo(av1, fieldNumber);
-				av1 = av1;
+				if(asctmp1 != 0) av0.CopyTo(av1, 0);
+				av2.CopyTo(av1, asctmp1);
 				if(av1 != null) {
 					obj.keys = av1;
 				}
@@ -780,32 +730,24 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 			
 			ProtoWriter.WriteFieldHeader(256, WireType.String, dest);
 			ProtoWriter.WriteString(ctmp0, dest);
-		} else {
-			
 		}
 		string ctmp3 = value.highlightedTrigger;
 		if(ctmp3 != null) {
 			
 			ProtoWriter.WriteFieldHeader(257, WireType.String, dest);
 			ProtoWriter.WriteString(ctmp3, dest);
-		} else {
-			
 		}
 		string ctmp6 = value.pressedTrigger;
 		if(ctmp6 != null) {
 			
 			ProtoWriter.WriteFieldHeader(258, WireType.String, dest);
 			ProtoWriter.WriteString(ctmp6, dest);
-		} else {
-			
 		}
 		string ctmp9 = value.disabledTrigger;
 		if(ctmp9 != null) {
 			
 			ProtoWriter.WriteFieldHeader(259, WireType.String, dest);
 			ProtoWriter.WriteString(ctmp9, dest);
-		} else {
-			
 		}
 	}
 }
