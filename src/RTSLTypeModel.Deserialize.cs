@@ -76,17 +76,10 @@ public sealed partial class RTSLTypeModel : TypeModel
             case 36: {return Read((global::UnityEngine.UI.Battlehub.SL2.PersistentGraphicRaycaster)value, source); };
             case 37: {return Read((global::UnityEngine.Battlehub.SL2.PersistentCanvas)value, source); };
             case 38: {return Read((global::UnityEngine.Battlehub.SL2.PersistentSkybox)value, source); };
-            // The nested UnityEvent surrogates (67, 69, 70) are separate from PersistentUnityEvent
-            // (68) and PersistentUnityEventBase (132). Each must be read under its own key for the
-            // cast to pick its overload.
             case 39: {return Read((global::UnityEngine.UI.Battlehub.SL2.PersistentButton)value, source); };
             case 40: {return Read((global::UnityEngine.UI.Battlehub.SL2.PersistentSelectable)value, source); };
             case 41: {return Read((global::Battlehub.RTSL.PersistentTransform)value, source); };
             case 42: {return Read((global::UnityEngine.Battlehub.SL2.PersistentParticleSystem)value, source); };
-            // Each closed PrimitiveContract<T> is a separate runtime type, so every element type
-            // and its array form needs a key of its own. PrimitiveContract<Boolean[]> (71) and
-            // PrimitiveContract<Boolean> (72) are different types, and a value of one fails the
-            // cast for the other.
             case 43: {return Read((global::UnityEngine.Battlehub.SL2.PersistentParticleSystemForceField)value, source); };
             case 44: {return Read((global::UnityEngine.EventSystems.Battlehub.SL2.PersistentEventSystem)value, source); };
             case 45: {return Read((global::UnityEngine.UI.Battlehub.SL2.PersistentGraphic)value, source); };
@@ -111,22 +104,20 @@ public sealed partial class RTSLTypeModel : TypeModel
             case 64: {return Read((global::UnityEngine.Battlehub.SL2.PersistentTexture2D)value, source); };
             case 65: {return Read((global::UnityEngine.Battlehub.SL2.PersistentTexture3D)value, source); };
             case 66: {return Read((global::Battlehub.RTSL.PersistentRuntimeScene)value, source); };
+            // The nested UnityEvent surrogates (67, 69, 70) are separate from PersistentUnityEvent
+            // (68) and PersistentUnityEventBase (132). Each must be read under its own key for the
+            // cast to pick its overload.
             case 67: {return Read((global::UnityEngine.UI.Battlehub.SL2.PersistentButtonNestedButtonClickedEvent)value, source); };
             case 68: {return Read((global::Battlehub.RTSL.PersistentUnityEvent)value, source); };
-            // PersistentColor and PersistentVector4 are wrapped like the system primitives, each
-            // as a single value and as an array. Other engine value types have no
-            // PrimitiveContract key in this switch.
             case 69: {return Read((global::UnityEngine.UI.Battlehub.SL2.PersistentMaskableGraphicNestedCullStateChangedEvent)value, source); };
             case 70: {return Read((global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent)value, source); };
+            // Each closed PrimitiveContract<T> is a separate runtime type, so every element type
+            // and its array form needs a key of its own. PrimitiveContract<Boolean[]> (71) and
+            // PrimitiveContract<Boolean> (72) are different types, and a value of one fails the
+            // cast for the other.
             case 71: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.Boolean[]>)value, source); };
             case 72: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.Boolean>)value, source); };
-            // IntArray has a dedicated key apart from PrimitiveContract<Int32[]> (79) and
-            // List<Int32> (212). The three are different types, and none of them can be read under
-            // another's key.
             case 73: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.Char[]>)value, source); };
-            // The project metadata types from here to 107 are reference types from
-            // Battlehub.RTSL.Interface, like AssetItem at key 0. They follow the same cast rules
-            // as the scene object types.
             case 74: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.Char>)value, source); };
             case 75: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.Byte[]>)value, source); };
             case 76: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.Byte>)value, source); };
@@ -136,29 +127,13 @@ public sealed partial class RTSLTypeModel : TypeModel
             case 80: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.Int32>)value, source); };
             case 81: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.Int64[]>)value, source); };
             case 82: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.Int64>)value, source); };
-            // PersistentObject gets its own key even though other persistent types are listed
-            // under keys of their own. An instance of a subtype passed here is read through the
-            // PersistentObject overload.
             case 83: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.UInt16[]>)value, source); };
-            // From here to 206, most types come in pairs. The even key is the Persistent surrogate
-            // class and the odd key is the engine type it stands for. Each engine type keeps a
-            // separate key from its surrogate, so either form can be read directly.
             case 84: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.UInt16>)value, source); };
-            // Vector2 is a struct, so casting a null object to it would throw
-            // NullReferenceException while unboxing. A null value is therefore replaced by
-            // default(Vector2), whose fields are (0, 0), before reading. Unboxing copies the
-            // struct, so the boxed value the caller passed in is never changed. Only the returned
-            // object carries what was read.
             case 85: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.UInt32[]>)value, source); };
-            // PersistentVector3 lives in Battlehub.RTSL, not in UnityEngine.Battlehub.SL2 like
-            // PersistentVector2 at 112. The full global:: name is needed to pick the right type.
             case 86: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.UInt32>)value, source); };
             case 87: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.UInt64[]>)value, source); };
             case 88: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.UInt64>)value, source); };
             case 89: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.String[]>)value, source); };
-            // PersistentColor, PersistentVector4 (116) and PersistentQuaternion (197) come from
-            // Battlehub.RTSL, while their neighbours come from the SL2 namespaces. The global::
-            // prefix keeps the imported namespaces from making these names ambiguous.
             case 90: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.String>)value, source); };
             case 91: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.Single[]>)value, source); };
             case 92: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.Single>)value, source); };
@@ -166,46 +141,62 @@ public sealed partial class RTSLTypeModel : TypeModel
             case 94: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.Double>)value, source); };
             case 95: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.Decimal[]>)value, source); };
             case 96: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::System.Decimal>)value, source); };
-            // AnimationCurve is a class, so a null value passes the cast unchanged and needs no
-            // default substitute. The same holds for AnimationTriggers (127) and Gradient (136).
-            // Do not copy the null guard pattern onto these keys.
+            // PersistentColor and PersistentVector4 are wrapped like the system primitives, each
+            // as a single value and as an array. Other engine value types have no
+            // PrimitiveContract key in this switch.
             case 97: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::Battlehub.RTSL.PersistentColor[]>)value, source); };
             case 98: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::Battlehub.RTSL.PersistentColor>)value, source); };
             case 99: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::Battlehub.RTSL.PersistentVector4[]>)value, source); };
             case 100: {return Read((global::Battlehub.RTSL.PrimitiveContract<global::Battlehub.RTSL.PersistentVector4>)value, source); };
+            // IntArray has a dedicated key apart from PrimitiveContract<Int32[]> (79) and
+            // List<Int32> (212). The three are different types, and none of them can be read under
+            // another's key.
             case 101: {return Read((global::Battlehub.RTSL.IntArray)value, source); };
+            // The project metadata types from here to 107 are reference types from
+            // Battlehub.RTSL.Interface, like AssetItem at key 0. They follow the same cast rules
+            // as the scene object types.
             case 102: {return Read((global::Battlehub.RTSL.Interface.ProjectItem)value, source); };
             case 103: {return Read((global::Battlehub.RTSL.Interface.AssetBundleItemInfo)value, source); };
             case 104: {return Read((global::Battlehub.RTSL.Interface.AssetBundleInfo)value, source); };
             case 105: {return Read((global::Battlehub.RTSL.Interface.ProjectInfo)value, source); };
-            // ColorBlock, Navigation (148) and SpriteState (204) are UI structs. A null value
-            // becomes their default, not a null result.
             case 106: {return Read((global::Battlehub.RTSL.Interface.PrefabPart)value, source); };
             case 107: {return Read((global::Battlehub.RTSL.Interface.Preview)value, source); };
             case 108: {return Read((global::Battlehub.RTSL.PersistentDescriptor)value, source); };
             case 109: {return Read((global::Battlehub.RTSL.PersistentPersistentCall)value, source); };
             case 110: {return Read((global::Battlehub.RTSL.PersistentArgumentCache)value, source); };
+            // PersistentObject gets its own key even though other persistent types are listed
+            // under keys of their own. An instance of a subtype passed here is read through the
+            // PersistentObject overload.
             case 111: {return Read((global::Battlehub.RTSL.PersistentObject)value, source); };
+            // From here to 206, most types come in pairs. The Persistent surrogate class comes
+            // first and the engine type it stands for on the next key. Each engine type keeps a
+            // separate key from its surrogate, so either form can be read directly.
             case 112: {return Read((global::UnityEngine.Battlehub.SL2.PersistentVector2)value, source); };
-            // Keyframe (142), GradientAlphaKey (138) and GradientColorKey (140) are structs that
-            // usually sit inside curve and gradient data. When read at top level through these
-            // keys, they still need the null guard because of unboxing.
+            // Vector2 is a struct, so casting a null object to it would throw
+            // NullReferenceException while unboxing. A null value is therefore replaced by
+            // default(Vector2), whose fields are (0, 0), before reading. Unboxing copies the
+            // struct, so the boxed value the caller passed in is never changed. Only the returned
+            // object carries what was read.
             case 113: { if(value == null) return Read(default(global::UnityEngine.Vector2), source); else return Read((global::UnityEngine.Vector2)value, source); };
+            // PersistentVector3 lives in Battlehub.RTSL, not in UnityEngine.Battlehub.SL2 like
+            // PersistentVector2 at 112. The full global:: name is needed to pick the right type.
             case 114: {return Read((global::Battlehub.RTSL.PersistentVector3)value, source); };
             case 115: { if(value == null) return Read(default(global::UnityEngine.Vector3), source); else return Read((global::UnityEngine.Vector3)value, source); };
-            // LayerMask is a struct, so a null value is read as default(LayerMask).
             case 116: {return Read((global::Battlehub.RTSL.PersistentVector4)value, source); };
             case 117: { if(value == null) return Read(default(global::UnityEngine.Vector4), source); else return Read((global::UnityEngine.Vector4)value, source); };
+            // PersistentColor, PersistentVector4 (116) and PersistentQuaternion (197) come from
+            // Battlehub.RTSL, while their neighbours come from the SL2 namespaces. The global::
+            // prefix keeps the imported namespaces from making these names ambiguous.
             case 118: {return Read((global::Battlehub.RTSL.PersistentColor)value, source); };
             case 119: { if(value == null) return Read(default(global::UnityEngine.Color), source); else return Read((global::UnityEngine.Color)value, source); };
             case 120: {return Read((global::UnityEngine.Battlehub.SL2.PersistentColor32)value, source); };
             case 121: { if(value == null) return Read(default(global::UnityEngine.Color32), source); else return Read((global::UnityEngine.Color32)value, source); };
-            // The ParticleSystem modules from here to 196 are nested structs. They get the same
-            // null-to-default guard as other value types, because unboxing null to any of them
-            // would throw.
             case 122: {return Read((global::UnityEngine.Battlehub.SL2.PersistentMatrix4x4)value, source); };
             case 123: { if(value == null) return Read(default(global::UnityEngine.Matrix4x4), source); else return Read((global::UnityEngine.Matrix4x4)value, source); };
             case 124: {return Read((global::UnityEngine.Battlehub.SL2.PersistentAnimationCurve)value, source); };
+            // AnimationCurve is a class, so a null value passes the cast unchanged and needs no
+            // default substitute. The same holds for AnimationTriggers (127) and Gradient (136).
+            // Do not copy the null guard pattern onto these keys.
             case 125: {return Read((global::UnityEngine.AnimationCurve)value, source); };
             case 126: {return Read((global::UnityEngine.UI.Battlehub.SL2.PersistentAnimationTriggers)value, source); };
             case 127: {return Read((global::UnityEngine.UI.AnimationTriggers)value, source); };
@@ -215,22 +206,31 @@ public sealed partial class RTSLTypeModel : TypeModel
             case 131: { if(value == null) return Read(default(global::UnityEngine.Bounds), source); else return Read((global::UnityEngine.Bounds)value, source); };
             case 132: {return Read((global::Battlehub.RTSL.PersistentUnityEventBase)value, source); };
             case 133: {return Read((global::UnityEngine.UI.Battlehub.SL2.PersistentColorBlock)value, source); };
+            // ColorBlock, Navigation (148) and SpriteState (204) are UI structs. A null value
+            // becomes their default, not a null result.
             case 134: { if(value == null) return Read(default(global::UnityEngine.UI.ColorBlock), source); else return Read((global::UnityEngine.UI.ColorBlock)value, source); };
             case 135: {return Read((global::UnityEngine.Battlehub.SL2.PersistentGradient)value, source); };
             case 136: {return Read((global::UnityEngine.Gradient)value, source); };
             case 137: {return Read((global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey)value, source); };
+            // Keyframe (142), GradientAlphaKey (138) and GradientColorKey (140) are structs that
+            // usually sit inside curve and gradient data. When read at top level through these
+            // keys, they still need the null guard because of unboxing.
             case 138: { if(value == null) return Read(default(global::UnityEngine.GradientAlphaKey), source); else return Read((global::UnityEngine.GradientAlphaKey)value, source); };
             case 139: {return Read((global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey)value, source); };
             case 140: { if(value == null) return Read(default(global::UnityEngine.GradientColorKey), source); else return Read((global::UnityEngine.GradientColorKey)value, source); };
             case 141: {return Read((global::UnityEngine.Battlehub.SL2.PersistentKeyframe)value, source); };
             case 142: { if(value == null) return Read(default(global::UnityEngine.Keyframe), source); else return Read((global::UnityEngine.Keyframe)value, source); };
             case 143: {return Read((global::UnityEngine.Battlehub.SL2.PersistentLayerMask)value, source); };
+            // LayerMask is a struct, so a null value is read as default(LayerMask).
             case 144: { if(value == null) return Read(default(global::UnityEngine.LayerMask), source); else return Read((global::UnityEngine.LayerMask)value, source); };
             case 145: {return Read((global::UnityEngine.Battlehub.SL2.PersistentLightBakingOutput)value, source); };
             case 146: { if(value == null) return Read(default(global::UnityEngine.LightBakingOutput), source); else return Read((global::UnityEngine.LightBakingOutput)value, source); };
             case 147: {return Read((global::UnityEngine.UI.Battlehub.SL2.PersistentNavigation)value, source); };
             case 148: { if(value == null) return Read(default(global::UnityEngine.UI.Navigation), source); else return Read((global::UnityEngine.UI.Navigation)value, source); };
             case 149: {return Read((global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCollisionModule)value, source); };
+            // The ParticleSystem modules from here to 196 are nested structs. They get the same
+            // null-to-default guard as other value types, because unboxing null to any of them
+            // would throw.
             case 150: { if(value == null) return Read(default(global::UnityEngine.ParticleSystem.CollisionModule), source); else return Read((global::UnityEngine.ParticleSystem.CollisionModule)value, source); };
             case 151: {return Read((global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorBySpeedModule)value, source); };
             case 152: { if(value == null) return Read(default(global::UnityEngine.ParticleSystem.ColorBySpeedModule), source); else return Read((global::UnityEngine.ParticleSystem.ColorBySpeedModule)value, source); };
@@ -255,14 +255,10 @@ public sealed partial class RTSLTypeModel : TypeModel
             case 171: {return Read((global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)value, source); };
             case 172: { if(value == null) return Read(default(global::UnityEngine.ParticleSystem.MinMaxCurve), source); else return Read((global::UnityEngine.ParticleSystem.MinMaxCurve)value, source); };
             case 173: {return Read((global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxGradient)value, source); };
-            // Scene is a struct as well, so a null value becomes default(Scene) instead of
-            // throwing while unboxing.
             case 174: { if(value == null) return Read(default(global::UnityEngine.ParticleSystem.MinMaxGradient), source); else return Read((global::UnityEngine.ParticleSystem.MinMaxGradient)value, source); };
             case 175: {return Read((global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedNoiseModule)value, source); };
             case 176: { if(value == null) return Read(default(global::UnityEngine.ParticleSystem.NoiseModule), source); else return Read((global::UnityEngine.ParticleSystem.NoiseModule)value, source); };
             case 177: {return Read((global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationBySpeedModule)value, source); };
-            // Burst is a struct nested in ParticleSystem. It gets the same guard as the module
-            // structs above it.
             case 178: { if(value == null) return Read(default(global::UnityEngine.ParticleSystem.RotationBySpeedModule), source); else return Read((global::UnityEngine.ParticleSystem.RotationBySpeedModule)value, source); };
             case 179: {return Read((global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationOverLifetimeModule)value, source); };
             case 180: { if(value == null) return Read(default(global::UnityEngine.ParticleSystem.RotationOverLifetimeModule), source); else return Read((global::UnityEngine.ParticleSystem.RotationOverLifetimeModule)value, source); };
@@ -287,10 +283,14 @@ public sealed partial class RTSLTypeModel : TypeModel
             case 199: {return Read((global::UnityEngine.Battlehub.SL2.PersistentRect)value, source); };
             case 200: { if(value == null) return Read(default(global::UnityEngine.Rect), source); else return Read((global::UnityEngine.Rect)value, source); };
             case 201: {return Read((global::UnityEngine.SceneManagement.Battlehub.SL2.PersistentScene)value, source); };
+            // Scene is a struct as well, so a null value becomes default(Scene) instead of
+            // throwing while unboxing.
             case 202: { if(value == null) return Read(default(global::UnityEngine.SceneManagement.Scene), source); else return Read((global::UnityEngine.SceneManagement.Scene)value, source); };
             case 203: {return Read((global::UnityEngine.UI.Battlehub.SL2.PersistentSpriteState)value, source); };
             case 204: { if(value == null) return Read(default(global::UnityEngine.UI.SpriteState), source); else return Read((global::UnityEngine.UI.SpriteState)value, source); };
             case 205: {return Read((global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedBurst)value, source); };
+            // Burst is a struct nested in ParticleSystem. It gets the same guard as the module
+            // structs above it.
             case 206: { if(value == null) return Read(default(global::UnityEngine.ParticleSystem.Burst), source); else return Read((global::UnityEngine.ParticleSystem.Burst)value, source); };
             // The non-generic PrimitiveContract has its own key, apart from the closed generic
             // forms at 71 to 100. Which of these keys is used decides the overload.

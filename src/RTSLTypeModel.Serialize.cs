@@ -76,22 +76,11 @@ using RTSL = Battlehub.RTSL;
                 case 14:
                     Write((UnityEngine.Battlehub.SL2.PersistentMeshRenderer) value, dest);
                     break;
-                // PersistentRuntimeScene is a different type from PersistentScene at 201 and
-                // UnityEngine.SceneManagement.Scene at 202. Each of the three is written by its
-                // own overload.
                 case 15:
                     Write((UnityEngine.Battlehub.SL2.PersistentSkinnedMeshRenderer) value, dest);
                     break;
                 case 16:
                     Write((UnityEngine.Battlehub.SL2.PersistentParticleSystemRenderer) value, dest);
-                    // Keys 71 to 100 are PrimitiveContract over fifteen element types. Each type
-                    // has its array form on the odd key and the single value on the next even key,
-                    // for example 79 for PrimitiveContract<int[]> and 80 for
-                    // PrimitiveContract<int>. Each closed generic is a distinct runtime type, so
-                    // the two forms cannot share a key. The element order is bool, char, byte,
-                    // short, int, long, ushort, uint, ulong, string, float, double, decimal,
-                    // PersistentColor, PersistentVector4, the same order as the List keys 208 to
-                    // 222.
                     break;
                 case 17:
                     Write((UnityEngine.Battlehub.SL2.PersistentSpriteRenderer) value, dest);
@@ -122,11 +111,7 @@ using RTSL = Battlehub.RTSL;
                     break;
                 case 26:
                     Write((UnityEngine.Battlehub.SL2.PersistentBehaviour) value, dest);
-                    // IntArray is a type distinct from PrimitiveContract<int[]> at 79 and
-                    // List<int> at 212, and each of the three goes to its own overload.
                     break;
-                // Keys 102 to 107 are the project records from RTSL.Interface, the same namespace
-                // as AssetItem at key 0.
                 case 27:
                     Write((UnityEngine.Battlehub.SL2.PersistentLight) value, dest);
                     break;
@@ -137,23 +122,8 @@ using RTSL = Battlehub.RTSL;
                     Write((UnityEngine.EventSystems.Battlehub.SL2.PersistentBaseInputModule) value, dest);
                     break;
                 case 30:
-                    // From here to key 206 the keys come in pairs: a Persistent type on one key
-                    // and the Unity type of the same name on the next, for example 112 for
-                    // PersistentVector2 and 113 for Vector2. The two halves of a pair are separate
-                    // keys with separate Write overloads, and a value is written by the overload
-                    // of the key its own type resolves to.
                     Write((UnityEngine.EventSystems.Battlehub.SL2.PersistentUIBehaviour) value, dest);
-                    // Vector2 is a struct, so this is an unboxing cast. A null value throws
-                    // NullReferenceException here. Any value that is not a boxed Vector2,
-                    // including a PersistentVector2 meant for key 112, throws
-                    // InvalidCastException. The same holds for every case that names a Unity
-                    // struct, such as Vector3, Color, Quaternion, Bounds, Rect, Scene and the
-                    // ParticleSystem modules.
                     break;
-                // PersistentVector3 here, PersistentVector4 at 116, PersistentColor at 118 and
-                // PersistentQuaternion at 197 are named from the RTSL namespace. The other
-                // Persistent types in these pairs are under UnityEngine.Battlehub.SL2, so the
-                // namespace must be kept as written when a pair is edited.
                 case 31:
                     Write((UnityEngine.Battlehub.SL2.PersistentMonoBehaviour) value, dest);
                     break;
@@ -165,8 +135,6 @@ using RTSL = Battlehub.RTSL;
                     break;
                 case 34:
                     Write((UnityEngine.UI.Battlehub.SL2.PersistentShadow) value, dest);
-                    // AnimationCurve is a class, so, unlike the struct cases, a null value passes
-                    // this cast. The same is true of AnimationTriggers at 127 and Gradient at 136.
                     break;
                 case 35:
                     Write((UnityEngine.EventSystems.Battlehub.SL2.PersistentBaseRaycaster) value, dest);
@@ -174,9 +142,6 @@ using RTSL = Battlehub.RTSL;
                 case 36:
                     Write((UnityEngine.UI.Battlehub.SL2.PersistentGraphicRaycaster) value, dest);
                     break;
-                // PersistentUnityEventBase has no Unity partner, which shifts the pairs after it
-                // by one. Before it the Persistent type sits on the even key (112, 114, ... 130);
-                // from 133 to 206 it sits on the odd key (133, 135, ... 205).
                 case 37:
                     Write((UnityEngine.Battlehub.SL2.PersistentCanvas) value, dest);
                     break;
@@ -195,10 +160,6 @@ using RTSL = Battlehub.RTSL;
                 case 42:
                     Write((UnityEngine.Battlehub.SL2.PersistentParticleSystem) value, dest);
                     break;
-                // The ParticleSystem modules and the MinMaxCurve, MinMaxGradient and Burst types
-                // from here to 206 are Unity structs, so the unboxing rules given at key 113
-                // apply. Each one follows its Persistent type in the pair order, for example 149
-                // and 150 for the collision module.
                 case 43:
                     Write((UnityEngine.Battlehub.SL2.PersistentParticleSystemForceField) value, dest);
                     break;
@@ -256,13 +217,7 @@ using RTSL = Battlehub.RTSL;
                 case 61:
                     Write((UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule) value, dest);
                     break;
-                // The non-generic PrimitiveContract has a key of its own, apart from the generic
-                // forms at 71 to 100. A value reaches this case only when its resolved key is 207.
                 case 62:
-                    // Keys 208 to 222 take List<T> for the same fifteen element types as keys 71
-                    // to 100, in the same order. For example, 208 is List<bool>, 212 is List<int>
-                    // and 222 is List<PersistentVector4>. A List<T> and the PrimitiveContract over
-                    // the same T are different types with different keys.
                     Write((UnityEngine.Battlehub.SL2.PersistentRectTransform) value, dest);
                     break;
                 case 63:
@@ -274,6 +229,9 @@ using RTSL = Battlehub.RTSL;
                 case 65:
                     Write((UnityEngine.Battlehub.SL2.PersistentTexture3D) value, dest);
                     break;
+                // PersistentRuntimeScene is a different type from PersistentScene at 201 and
+                // UnityEngine.SceneManagement.Scene at 202. Each of the three is written by its
+                // own overload.
                 case 66:
                     Write((RTSL.PersistentRuntimeScene) value, dest);
                     break;
@@ -289,6 +247,14 @@ using RTSL = Battlehub.RTSL;
                 case 70:
                     Write((Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent) value, dest);
                     break;
+                // Keys 71 to 100 are PrimitiveContract over fifteen element types. Each type
+                // has its array form on the odd key and the single value on the next even key,
+                // for example 79 for PrimitiveContract<int[]> and 80 for
+                // PrimitiveContract<int>. Each closed generic is a distinct runtime type, so
+                // the two forms cannot share a key. The element order is bool, char, byte,
+                // short, int, long, ushort, uint, ulong, string, float, double, decimal,
+                // PersistentColor, PersistentVector4, the same order as the List keys 208 to
+                // 222.
                 case 71:
                     Write((Battlehub.RTSL.PrimitiveContract<bool[]>) value, dest);
                     break;
@@ -379,9 +345,13 @@ using RTSL = Battlehub.RTSL;
                 case 100:
                     Write((Battlehub.RTSL.PrimitiveContract<Battlehub.RTSL.PersistentVector4>) value, dest);
                     break;
+                // IntArray is a type distinct from PrimitiveContract<int[]> at 79 and
+                // List<int> at 212, and each of the three goes to its own overload.
                 case 101:
                     Write((Battlehub.RTSL.IntArray) value, dest);
                     break;
+                // Keys 102 to 107 are the project records from RTSL.Interface, the same namespace
+                // as AssetItem at key 0.
                 case 102:
                     Write((RTSL.Interface.ProjectItem) value, dest);
                     break;
@@ -412,12 +382,27 @@ using RTSL = Battlehub.RTSL;
                 case 111:
                     Write((RTSL.PersistentObject) value, dest);
                     break;
+                // From here to key 206 the keys come in pairs: a Persistent type on one key
+                // and the Unity type of the same name on the next, for example 112 for
+                // PersistentVector2 and 113 for Vector2. The two halves of a pair are separate
+                // keys with separate Write overloads, and a value is written by the overload
+                // of the key its own type resolves to.
                 case 112:
                     Write((UnityEngine.Battlehub.SL2.PersistentVector2) value, dest);
                     break;
                 case 113:
+                    // Vector2 is a struct, so this is an unboxing cast. A null value throws
+                    // NullReferenceException here. Any value that is not a boxed Vector2,
+                    // including a PersistentVector2 meant for key 112, throws
+                    // InvalidCastException. The same holds for every case that names a Unity
+                    // struct, such as Vector3, Color, Quaternion, Bounds, Rect, Scene and the
+                    // ParticleSystem modules.
                     Write((Vector2) value, dest);
                     break;
+                // PersistentVector3 here, PersistentVector4 at 116, PersistentColor at 118 and
+                // PersistentQuaternion at 197 are named from the RTSL namespace. The other
+                // Persistent types in these pairs are under UnityEngine.Battlehub.SL2, so the
+                // namespace must be kept as written when a pair is edited.
                 case 114:
                     Write((RTSL.PersistentVector3) value, dest);
                     break;
@@ -452,6 +437,8 @@ using RTSL = Battlehub.RTSL;
                     Write((UnityEngine.Battlehub.SL2.PersistentAnimationCurve) value, dest);
                     break;
                 case 125:
+                    // AnimationCurve is a class, so, unlike the struct cases, a null value passes
+                    // this cast. The same is true of AnimationTriggers at 127 and Gradient at 136.
                     Write((AnimationCurve) value, dest);
                     break;
                 case 126:
@@ -472,6 +459,9 @@ using RTSL = Battlehub.RTSL;
                 case 131:
                     Write((Bounds) value, dest);
                     break;
+                // PersistentUnityEventBase has no Unity partner, which shifts the pairs after it
+                // by one. Before it the Persistent type sits on the even key (112, 114, ... 130);
+                // from 133 to 206 it sits on the odd key (133, 135, ... 205).
                 case 132:
                     Write((RTSL.PersistentUnityEventBase) value, dest);
                     break;
@@ -523,6 +513,10 @@ using RTSL = Battlehub.RTSL;
                 case 148:
                     Write((UnityEngine.UI.Navigation) value, dest);
                     break;
+                // The ParticleSystem modules and the MinMaxCurve, MinMaxGradient and Burst types
+                // from here to 206 are Unity structs, so the unboxing rules given at key 113
+                // apply. Each one follows its Persistent type in the pair order, for example 149
+                // and 150 for the collision module.
                 case 149:
                     Write((UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCollisionModule) value, dest);
                     break;
@@ -697,9 +691,15 @@ using RTSL = Battlehub.RTSL;
                 case 206:
                     Write((ParticleSystem.Burst) value, dest);
                     break;
+                // The non-generic PrimitiveContract has a key of its own, apart from the generic
+                // forms at 71 to 100. A value reaches this case only when its resolved key is 207.
                 case 207:
                     Write((Battlehub.RTSL.PrimitiveContract) value, dest);
                     break;
+                // Keys 208 to 222 take List<T> for the same fifteen element types as keys 71
+                // to 100, in the same order. For example, 208 is List<bool>, 212 is List<int>
+                // and 222 is List<PersistentVector4>. A List<T> and the PrimitiveContract over
+                // the same T are different types with different keys.
                 case 208:
                     Write((List<bool>) value, dest);
                     break;
