@@ -13,7 +13,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 {
     private static void Write(Battlehub.RTEditor.Battlehub.SL2.PersistentGameViewCamera obj, ProtoWriter dest)
     {
-        System.Type actualType = ((object)obj).GetType();
+        System.Type actualType = obj.GetType();
         {
             // The check is for an exact type match, so a subclass throws instead of being written
             // with only the base fields. A derived type needs its own Write overload.
@@ -102,7 +102,7 @@ public sealed partial class RTSLTypeModel : TypeModel
     }
     private static void Write(Battlehub.Cubeman.Battlehub.SL2.PersistentCubemanCharacter obj, ProtoWriter dest)
     {
-        System.Type actualType = ((object)obj).GetType();
+        System.Type actualType = obj.GetType();
         {
             if (actualType != typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentCubemanCharacter))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentCubemanCharacter), actualType);
@@ -267,7 +267,7 @@ public sealed partial class RTSLTypeModel : TypeModel
     }
     private static void Write(Battlehub.Cubeman.Battlehub.SL2.PersistentCubemanUserControl obj, ProtoWriter dest)
     {
-        System.Type actualType = ((object)obj).GetType();
+        System.Type actualType = obj.GetType();
         {
             if (actualType != typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentCubemanUserControl))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentCubemanUserControl), actualType);
@@ -328,7 +328,7 @@ public sealed partial class RTSLTypeModel : TypeModel
     }
     private static void Write(Battlehub.Cubeman.Battlehub.SL2.PersistentCubemenGame obj, ProtoWriter dest)
     {
-        System.Type actualType = ((object)obj).GetType();
+        System.Type actualType = obj.GetType();
         {
             if (actualType != typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentCubemenGame))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentCubemenGame), actualType);
@@ -449,7 +449,7 @@ public sealed partial class RTSLTypeModel : TypeModel
     }
     private static void Write(Battlehub.Cubeman.Battlehub.SL2.PersistentGameCharacter obj, ProtoWriter dest)
     {
-        System.Type actualType = ((object)obj).GetType();
+        System.Type actualType = obj.GetType();
         {
             if (actualType != typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentGameCharacter))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentGameCharacter), actualType);
@@ -498,7 +498,7 @@ public sealed partial class RTSLTypeModel : TypeModel
     /// </summary>
     private static void Write(Battlehub.Cubeman.Battlehub.SL2.PersistentGameFerry obj, ProtoWriter dest)
     {
-        System.Type actualType = ((object)obj).GetType();
+        System.Type actualType = obj.GetType();
         {
             if (actualType != typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentGameFerry))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentGameFerry), actualType);
@@ -535,7 +535,7 @@ public sealed partial class RTSLTypeModel : TypeModel
     /// </summary>
     private static void Write(Battlehub.Cubeman.Battlehub.SL2.PersistentGameFerryBehavior obj, ProtoWriter dest)
     {
-        System.Type actualType = ((object)obj).GetType();
+        System.Type actualType = obj.GetType();
         {
             if (actualType != typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentGameFerryBehavior))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentGameFerryBehavior), actualType);
@@ -564,7 +564,7 @@ public sealed partial class RTSLTypeModel : TypeModel
     }
     private static void Write(Battlehub.Cubeman.Battlehub.SL2.PersistentGameFerryButton obj, ProtoWriter dest)
     {
-        System.Type actualType = ((object)obj).GetType();
+        System.Type actualType = obj.GetType();
         {
             if (actualType != typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentGameFerryButton))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentGameFerryButton), actualType);
@@ -593,7 +593,7 @@ public sealed partial class RTSLTypeModel : TypeModel
     }
     private static void Write(Battlehub.Cubeman.Battlehub.SL2.PersistentGameGoal obj, ProtoWriter dest)
     {
-        System.Type actualType = ((object)obj).GetType();
+        System.Type actualType = obj.GetType();
         {
             if (actualType != typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentGameGoal))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.Cubeman.Battlehub.SL2.PersistentGameGoal), actualType);
@@ -626,7 +626,7 @@ public sealed partial class RTSLTypeModel : TypeModel
     /// </summary>
     private static void Write(UnityEngine.UI.Battlehub.SL2.PersistentOutline obj, ProtoWriter dest)
     {
-        System.Type actualType = ((object)obj).GetType();
+        System.Type actualType = obj.GetType();
         {
             if (actualType != typeof(UnityEngine.UI.Battlehub.SL2.PersistentOutline))
                 TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.UI.Battlehub.SL2.PersistentOutline), actualType);
@@ -663,7 +663,7 @@ public sealed partial class RTSLTypeModel : TypeModel
     /// </summary>
     private static void Write(UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule obj, ProtoWriter dest)
     {
-        System.Type actualType = ((object)obj).GetType();
+        System.Type actualType = obj.GetType();
         {
             if (actualType != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule))
                 TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule), actualType);

@@ -23,7 +23,7 @@ using UnityEngine.UI;
 					case 1:
 						// NoteObject registers the new instance with the reader before any of its
 						// child keys are decoded.
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
 						var OldcolorKeysArray = value.colorKeys;
 						var colorKeysList = new List<global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey>();
 
@@ -75,7 +75,7 @@ using UnityEngine.UI;
 					// Alpha keys on field 2 follow the same append-to-existing rule as the colour
 					// keys.
 					case 2:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
 						var OldalphaKeysArray = value.alphaKeys;
 						var alphaKeysList = new List<global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey>();
 
@@ -115,7 +115,7 @@ using UnityEngine.UI;
 						break;
 
 					case 256:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
 						// The stored integer is cast straight to the enum, so whatever number was
 						// written comes back unchanged.
 						var mode = (UnityEngine.GradientMode)source.ReadInt32();
@@ -125,14 +125,14 @@ using UnityEngine.UI;
 					default:
 						// Unknown field numbers are skipped, so data carrying extra fields still
 						// loads. An instance is still created here to keep the result non-null.
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
 						source.SkipField(); // unknown
 						break;
 				}
 			}
 			// A message with no fields, such as one whose every field held its default, still
 			// yields a fresh instance.
-			if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
+			if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
 			return value;
 		}
 
@@ -143,15 +143,15 @@ using UnityEngine.UI;
 		/// </summary>
 		private static void Write(global::UnityEngine.Gradient value, ProtoWriter dest)
 		{
-			var tmp110 = (global::UnityEngine.Battlehub.SL2.PersistentGradient)value;
+			var persistentGradient = (global::UnityEngine.Battlehub.SL2.PersistentGradient)value;
 			// Only the exact PersistentGradient type is accepted. A derived type throws rather
 			// than being written with a layout the reader would not recognise.
-			if (tmp110.GetType() != typeof(global::UnityEngine.Battlehub.SL2.PersistentGradient))
+			if (persistentGradient.GetType() != typeof(global::UnityEngine.Battlehub.SL2.PersistentGradient))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentGradient), tmp110.GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentGradient), persistentGradient.GetType());
 			}
 			{
-				var OldcolorKeys = tmp110.colorKeys;
+				var OldcolorKeys = persistentGradient.colorKeys;
 				if (OldcolorKeys != null)
 				{
 					for (int i = 0; i < OldcolorKeys.Length; i++)
@@ -167,7 +167,7 @@ using UnityEngine.UI;
 					}
 				}
 
-				var OldalphaKeys = tmp110.alphaKeys;
+				var OldalphaKeys = persistentGradient.alphaKeys;
 				if (OldalphaKeys != null)
 				{
 					for (int i = 0; i < OldalphaKeys.Length; i++)
@@ -181,7 +181,7 @@ using UnityEngine.UI;
 					}
 				}
 
-				var Oldmode = tmp110.mode;
+				var Oldmode = persistentGradient.mode;
 				// Mode 0 is not written. On read, the field keeps whatever the target instance
 				// already holds.
 				if (Oldmode != (UnityEngine.GradientMode)0)
@@ -199,7 +199,7 @@ using UnityEngine.UI;
 		/// </summary>
 		private static global::UnityEngine.Gradient Read(global::UnityEngine.Gradient value, ProtoReader source)
 		{
-			var tmp189 = (global::UnityEngine.Battlehub.SL2.PersistentGradient)value;
+			var persistentGradient = (global::UnityEngine.Battlehub.SL2.PersistentGradient)value;
 			int fieldNumber;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
@@ -207,8 +207,8 @@ using UnityEngine.UI;
 				switch (fieldNumber)
 				{
 					case 1:
-						if ((object)tmp189 == null) ProtoReader.NoteObject(tmp189 = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
-						var OldcolorKeysArray = tmp189.colorKeys;
+						if (persistentGradient == null) ProtoReader.NoteObject(persistentGradient = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
+						var OldcolorKeysArray = persistentGradient.colorKeys;
 						var colorKeysList = new List<global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey>();
 
 						fieldNumber = source.FieldNumber;
@@ -242,13 +242,13 @@ using UnityEngine.UI;
 						var colorKeys = colorKeysArray;
 						if (colorKeys != null)
 						{
-							tmp189.colorKeys = colorKeys;
+							persistentGradient.colorKeys = colorKeys;
 						}
 						break;
 
 					case 2:
-						if ((object)tmp189 == null) ProtoReader.NoteObject(tmp189 = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
-						var OldalphaKeysArray = tmp189.alphaKeys;
+						if (persistentGradient == null) ProtoReader.NoteObject(persistentGradient = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
+						var OldalphaKeysArray = persistentGradient.alphaKeys;
 						var alphaKeysList = new List<global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey>();
 
 						fieldNumber = source.FieldNumber;
@@ -282,24 +282,24 @@ using UnityEngine.UI;
 						var alphaKeys = alphaKeysArray;
 						if (alphaKeys != null)
 						{
-							tmp189.alphaKeys = alphaKeys;
+							persistentGradient.alphaKeys = alphaKeys;
 						}
 						break;
 
 					case 256:
-						if ((object)tmp189 == null) ProtoReader.NoteObject(tmp189 = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
+						if (persistentGradient == null) ProtoReader.NoteObject(persistentGradient = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
 						var mode = (UnityEngine.GradientMode)source.ReadInt32();
-						tmp189.mode = mode;
+						persistentGradient.mode = mode;
 						break;
 
 					default:
-						if ((object)tmp189 == null) ProtoReader.NoteObject(tmp189 = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
+						if (persistentGradient == null) ProtoReader.NoteObject(persistentGradient = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
 						source.SkipField(); // unknown
 						break;
 				}
 			}
-			if ((object)tmp189 == null) ProtoReader.NoteObject(tmp189 = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
-			value = (Gradient)tmp189;
+			if (persistentGradient == null) ProtoReader.NoteObject(persistentGradient = new global::UnityEngine.Battlehub.SL2.PersistentGradient(), source);
+			value = (Gradient)persistentGradient;
 			return value;
 		}
 
@@ -318,16 +318,15 @@ using UnityEngine.UI;
 					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey), _instance.GetType());
 				}
 			}
-			var tmp36 = value;
 			{
-				var Oldalpha = tmp36.alpha;
+				var Oldalpha = value.alpha;
 				if (Oldalpha != default(float))
 				{
 					ProtoWriter.WriteFieldHeader(256, WireType.Fixed32, dest);
 					ProtoWriter.WriteSingle(Oldalpha, dest);
 				}
 
-				var Oldtime = tmp36.time;
+				var Oldtime = value.time;
 				if (Oldtime != default(float))
 				{
 					ProtoWriter.WriteFieldHeader(257, WireType.Fixed32, dest);
@@ -349,24 +348,24 @@ using UnityEngine.UI;
 				switch (fieldNumber)
 				{
 					case 256:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
 						var alpha = source.ReadSingle();
 						value.alpha = alpha;
 						break;
 
 					case 257:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
 						var time = source.ReadSingle();
 						value.time = time;
 						break;
 
 					default:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
 						source.SkipField(); // unknown
 						break;
 				}
 			}
-			if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
+			if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
 			return value;
 		}
 
@@ -376,20 +375,20 @@ using UnityEngine.UI;
 		/// </summary>
 		private static void Write(global::UnityEngine.GradientAlphaKey value, ProtoWriter dest)
 		{
-			var tmp63 = (global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey)value;
-			if (tmp63.GetType() != typeof(global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey))
+			var persistentAlphaKey = (global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey)value;
+			if (persistentAlphaKey.GetType() != typeof(global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey), tmp63.GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey), persistentAlphaKey.GetType());
 			}
 			{
-				var Oldalpha = tmp63.alpha;
+				var Oldalpha = persistentAlphaKey.alpha;
 				if (Oldalpha != default(float))
 				{
 					ProtoWriter.WriteFieldHeader(256, WireType.Fixed32, dest);
 					ProtoWriter.WriteSingle(Oldalpha, dest);
 				}
 
-				var Oldtime = tmp63.time;
+				var Oldtime = persistentAlphaKey.time;
 				if (Oldtime != default(float))
 				{
 					ProtoWriter.WriteFieldHeader(257, WireType.Fixed32, dest);
@@ -404,7 +403,7 @@ using UnityEngine.UI;
 		/// </summary>
 		private static global::UnityEngine.GradientAlphaKey Read(global::UnityEngine.GradientAlphaKey value, ProtoReader source)
 		{
-			var tmp216 = (global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey)value;
+			var persistentAlphaKey = (global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey)value;
 			int fieldNumber;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
@@ -412,25 +411,25 @@ using UnityEngine.UI;
 				switch (fieldNumber)
 				{
 					case 256:
-						if ((object)tmp216 == null) ProtoReader.NoteObject(tmp216 = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
+						if (persistentAlphaKey == null) ProtoReader.NoteObject(persistentAlphaKey = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
 						var alpha = source.ReadSingle();
-						tmp216.alpha = alpha;
+						persistentAlphaKey.alpha = alpha;
 						break;
 
 					case 257:
-						if ((object)tmp216 == null) ProtoReader.NoteObject(tmp216 = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
+						if (persistentAlphaKey == null) ProtoReader.NoteObject(persistentAlphaKey = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
 						var time = source.ReadSingle();
-						tmp216.time = time;
+						persistentAlphaKey.time = time;
 						break;
 
 					default:
-						if ((object)tmp216 == null) ProtoReader.NoteObject(tmp216 = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
+						if (persistentAlphaKey == null) ProtoReader.NoteObject(persistentAlphaKey = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
 						source.SkipField(); // unknown
 						break;
 				}
 			}
-			if ((object)tmp216 == null) ProtoReader.NoteObject(tmp216 = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
-			value = (GradientAlphaKey)tmp216;
+			if (persistentAlphaKey == null) ProtoReader.NoteObject(persistentAlphaKey = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey(), source);
+			value = (GradientAlphaKey)persistentAlphaKey;
 			return value;
 		}
 
@@ -448,9 +447,8 @@ using UnityEngine.UI;
 					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey), _instance.GetType());
 				}
 			}
-			var tmp4 = value;
 			{
-				var Oldcolor = tmp4.color;
+				var Oldcolor = value.color;
 				if (Oldcolor != null)
 				{
 					ProtoWriter.WriteFieldHeader(256, WireType.String, dest);
@@ -459,7 +457,7 @@ using UnityEngine.UI;
 					ProtoWriter.EndSubItem(tok, dest);
 				}
 
-				var Oldtime = tmp4.time;
+				var Oldtime = value.time;
 				if (Oldtime != default(float))
 				{
 					ProtoWriter.WriteFieldHeader(257, WireType.Fixed32, dest);
@@ -477,7 +475,7 @@ using UnityEngine.UI;
 				switch (fieldNumber)
 				{
 					case 256:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
 						// The existing colour is handed to its reader so the nested fields land on
 						// it instead of on a fresh object.
 						var Oldcolor = value.color;
@@ -492,18 +490,18 @@ using UnityEngine.UI;
 						break;
 
 					case 257:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
 						var time = source.ReadSingle();
 						value.time = time;
 						break;
 
 					default:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
 						source.SkipField(); // unknown
 						break;
 				}
 			}
-			if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
+			if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
 			return value;
 		}
 
@@ -513,13 +511,13 @@ using UnityEngine.UI;
 		/// </summary>
 		private static void Write(global::UnityEngine.GradientColorKey value, ProtoWriter dest)
 		{
-			var tmp33 = (global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey)value;
-			if (tmp33.GetType() != typeof(global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey))
+			var persistentColorKey = (global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey)value;
+			if (persistentColorKey.GetType() != typeof(global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey), tmp33.GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey), persistentColorKey.GetType());
 			}
 			{
-				var Oldcolor = tmp33.color;
+				var Oldcolor = persistentColorKey.color;
 				if (Oldcolor != null)
 				{
 					ProtoWriter.WriteFieldHeader(256, WireType.String, dest);
@@ -528,7 +526,7 @@ using UnityEngine.UI;
 					ProtoWriter.EndSubItem(tok, dest);
 				}
 
-				var Oldtime = tmp33.time;
+				var Oldtime = persistentColorKey.time;
 				if (Oldtime != default(float))
 				{
 					ProtoWriter.WriteFieldHeader(257, WireType.Fixed32, dest);
@@ -543,7 +541,7 @@ using UnityEngine.UI;
 		/// </summary>
 		private static global::UnityEngine.GradientColorKey Read(global::UnityEngine.GradientColorKey value, ProtoReader source)
 		{
-			var tmp246 = (global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey)value;
+			var persistentColorKey = (global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey)value;
 			int fieldNumber;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
@@ -551,32 +549,32 @@ using UnityEngine.UI;
 				switch (fieldNumber)
 				{
 					case 256:
-						if ((object)tmp246 == null) ProtoReader.NoteObject(tmp246 = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
-						var Oldcolor = tmp246.color;
+						if (persistentColorKey == null) ProtoReader.NoteObject(persistentColorKey = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
+						var Oldcolor = persistentColorKey.color;
 						var tmpcolor = ProtoReader.StartSubItem(source);
 						var newcolor = Read(Oldcolor, source);
 						ProtoReader.EndSubItem(tmpcolor, source);
 						var color = newcolor;
 						if (color != null)
 						{
-							tmp246.color = color;
+							persistentColorKey.color = color;
 						}
 						break;
 
 					case 257:
-						if ((object)tmp246 == null) ProtoReader.NoteObject(tmp246 = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
+						if (persistentColorKey == null) ProtoReader.NoteObject(persistentColorKey = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
 						var time = source.ReadSingle();
-						tmp246.time = time;
+						persistentColorKey.time = time;
 						break;
 
 					default:
-						if ((object)tmp246 == null) ProtoReader.NoteObject(tmp246 = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
+						if (persistentColorKey == null) ProtoReader.NoteObject(persistentColorKey = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
 						source.SkipField(); // unknown
 						break;
 				}
 			}
-			if ((object)tmp246 == null) ProtoReader.NoteObject(tmp246 = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
-			value = (GradientColorKey)tmp246;
+			if (persistentColorKey == null) ProtoReader.NoteObject(persistentColorKey = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), source);
+			value = (GradientColorKey)persistentColorKey;
 			return value;
 		}
 
@@ -596,51 +594,50 @@ using UnityEngine.UI;
 					ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentKeyframe), _instance.GetType());
 				}
 			}
-			var tmp98 = value;
 			{
-				var Oldtime = tmp98.time;
+				var Oldtime = value.time;
 				if (Oldtime != default(float))
 				{
 					ProtoWriter.WriteFieldHeader(256, WireType.Fixed32, dest);
 					ProtoWriter.WriteSingle(Oldtime, dest);
 				}
 
-				var Oldvalue = tmp98.value;
+				var Oldvalue = value.value;
 				if (Oldvalue != default(float))
 				{
 					ProtoWriter.WriteFieldHeader(257, WireType.Fixed32, dest);
 					ProtoWriter.WriteSingle(Oldvalue, dest);
 				}
 
-				var OldinTangent = tmp98.inTangent;
+				var OldinTangent = value.inTangent;
 				if (OldinTangent != default(float))
 				{
 					ProtoWriter.WriteFieldHeader(258, WireType.Fixed32, dest);
 					ProtoWriter.WriteSingle(OldinTangent, dest);
 				}
 
-				var OldoutTangent = tmp98.outTangent;
+				var OldoutTangent = value.outTangent;
 				if (OldoutTangent != default(float))
 				{
 					ProtoWriter.WriteFieldHeader(259, WireType.Fixed32, dest);
 					ProtoWriter.WriteSingle(OldoutTangent, dest);
 				}
 
-				var OldinWeight = tmp98.inWeight;
+				var OldinWeight = value.inWeight;
 				if (OldinWeight != default(float))
 				{
 					ProtoWriter.WriteFieldHeader(260, WireType.Fixed32, dest);
 					ProtoWriter.WriteSingle(OldinWeight, dest);
 				}
 
-				var OldoutWeight = tmp98.outWeight;
+				var OldoutWeight = value.outWeight;
 				if (OldoutWeight != default(float))
 				{
 					ProtoWriter.WriteFieldHeader(261, WireType.Fixed32, dest);
 					ProtoWriter.WriteSingle(OldoutWeight, dest);
 				}
 
-				var OldweightedMode = tmp98.weightedMode;
+				var OldweightedMode = value.weightedMode;
 				// Weighted mode 0 is not written, matching the default-skipping rule for the float
 				// fields.
 				if (OldweightedMode != (UnityEngine.WeightedMode)0)
@@ -664,43 +661,43 @@ using UnityEngine.UI;
 				switch (fieldNumber)
 				{
 					case 256:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
 						var time = source.ReadSingle();
 						value.time = time;
 						break;
 
 					case 257:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
 						var value_ = source.ReadSingle();
 						value.value = value_;
 						break;
 
 					case 258:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
 						var inTangent = source.ReadSingle();
 						value.inTangent = inTangent;
 						break;
 
 					case 259:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
 						var outTangent = source.ReadSingle();
 						value.outTangent = outTangent;
 						break;
 
 					case 260:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
 						var inWeight = source.ReadSingle();
 						value.inWeight = inWeight;
 						break;
 
 					case 261:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
 						var outWeight = source.ReadSingle();
 						value.outWeight = outWeight;
 						break;
 
 					case 262:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
 						// The integer is cast without a range check, so any number read becomes
 						// the weighted mode as is.
 						var weightedMode = (UnityEngine.WeightedMode)source.ReadInt32();
@@ -708,12 +705,12 @@ using UnityEngine.UI;
 						break;
 
 					default:
-						if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
+						if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
 						source.SkipField(); // unknown
 						break;
 				}
 			}
-			if ((object)value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
+			if (value == null) ProtoReader.NoteObject(value = new global::UnityEngine.Battlehub.SL2.PersistentKeyframe(), source);
 			return value;
 		}
 

@@ -112,8 +112,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentRectTransform value, ProtoBuf.ProtoWriter dest) {
 		// value must be non-null, because GetType on null throws NullReferenceException. Subtypes
 		// are rejected, since only this type's fields would be written.
-		if (((object)value).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentRectTransform)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentRectTransform), ((object)value).GetType());
+		if (value.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentRectTransform)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentRectTransform), value.GetType());
 		}
 		UnityEngine.Battlehub.SL2.PersistentVector2 anchorMin = value.anchorMin;
 		// A null vector writes nothing. On read, that property keeps whatever the target already
@@ -334,8 +334,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 	/// instance.
 	/// </summary>
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentRenderTexture value, ProtoBuf.ProtoWriter dest) {
-		if (((object)value).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentRenderTexture)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentRenderTexture), ((object)value).GetType());
+		if (value.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentRenderTexture)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentRenderTexture), value.GetType());
 		}
 	}
 
@@ -361,8 +361,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 	}
 
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentTexture2D value, ProtoBuf.ProtoWriter dest) {
-		if (((object)value).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentTexture2D)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentTexture2D), ((object)value).GetType());
+		if (value.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentTexture2D)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentTexture2D), value.GetType());
 		}
 		byte[] m_bytes = value.m_bytes;
 		if (m_bytes != null) {
@@ -425,8 +425,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 	/// instance.
 	/// </summary>
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentTexture3D value, ProtoBuf.ProtoWriter dest) {
-		if (((object)value).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentTexture3D)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentTexture3D), ((object)value).GetType());
+		if (value.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentTexture3D)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentTexture3D), value.GetType());
 		}
 	}
 
@@ -452,8 +452,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 	/// field 2 repeats once per identifier.
 	/// </summary>
 	private static void Write(Battlehub.RTSL.PersistentRuntimeScene value, ProtoBuf.ProtoWriter dest) {
-		if (((object)value).GetType() != typeof(Battlehub.RTSL.PersistentRuntimeScene)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PersistentRuntimeScene), ((object)value).GetType());
+		if (value.GetType() != typeof(Battlehub.RTSL.PersistentRuntimeScene)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PersistentRuntimeScene), value.GetType());
 		}
 		Battlehub.RTSL.PersistentObject[] assets = value.Assets;
 		if (assets != null) {
@@ -594,8 +594,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 	}
 
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentVector2 value, ProtoBuf.ProtoWriter dest) {
-		if (((object)value).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentVector2)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentVector2), ((object)value).GetType());
+		if (value.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentVector2)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentVector2), value.GetType());
 		}
 		float x = value.x;
 		// Zero components are omitted. A reader starting from a fresh object gets 0 back, but one
@@ -652,8 +652,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 		// This converts through PersistentVector2 and writes the same field numbers, 256 and 257.
 		// As a result, UnityEngine.Vector2 and PersistentVector2 share one wire layout.
 		UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector = (UnityEngine.Battlehub.SL2.PersistentVector2)value;
-		if (((object)persistentVector).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentVector2)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentVector2), ((object)persistentVector).GetType());
+		if (persistentVector.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentVector2)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentVector2), persistentVector.GetType());
 		}
 		float x = persistentVector.x;
 		if (x != 0f) {
@@ -712,8 +712,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 	/// omitted.
 	/// </summary>
 	private static void Write(Battlehub.RTSL.PersistentVector3 value, ProtoBuf.ProtoWriter dest) {
-		if (((object)value).GetType() != typeof(Battlehub.RTSL.PersistentVector3)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PersistentVector3), ((object)value).GetType());
+		if (value.GetType() != typeof(Battlehub.RTSL.PersistentVector3)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.PersistentVector3), value.GetType());
 		}
 		float x = value.x;
 		if (x != 0f) {

@@ -29,8 +29,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
                         var subtype = new UnityEngine.UI.Battlehub.SL2.PersistentButtonNestedButtonClickedEvent();
                         // Registers the new instance with the reader's object tracking before it
                         // takes the place of obj.
-                        ProtoReader.NoteObject((object)subtype, reader);
-                        obj = (Battlehub.RTSL.PersistentUnityEvent)ProtoReader.Merge(reader, (object)obj, (object)subtype);
+                        ProtoReader.NoteObject(subtype, reader);
+                        obj = (Battlehub.RTSL.PersistentUnityEvent)ProtoReader.Merge(reader, obj, subtype);
                     }
                     var current = (UnityEngine.UI.Battlehub.SL2.PersistentButtonNestedButtonClickedEvent)obj;
                     var token = ProtoReader.StartSubItem(reader);
@@ -46,7 +46,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                     // fields yields an object rather than null. SkipField discards the value, so
                     // data with extra tags can still be read.
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new Battlehub.RTSL.PersistentUnityEvent()), reader);
+                        ProtoReader.NoteObject(obj = new Battlehub.RTSL.PersistentUnityEvent(), reader);
                     reader.SkipField();
                     break;
                 }
@@ -55,7 +55,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
         // An empty message leaves obj null. A default instance is returned instead, so the result
         // is never null.
         if (obj == null)
-            ProtoReader.NoteObject((object)(obj = new Battlehub.RTSL.PersistentUnityEvent()), reader);
+            ProtoReader.NoteObject(obj = new Battlehub.RTSL.PersistentUnityEvent(), reader);
         return obj;
     }
     /// <summary>
@@ -108,7 +108,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
             switch (field) {
             case 1: {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new Battlehub.RTSL.PersistentUnityEventBase()), reader);
+                        ProtoReader.NoteObject(obj = new Battlehub.RTSL.PersistentUnityEventBase(), reader);
                     var calls = obj.m_calls;
                     // Repeated items arrive as consecutive tag-1 entries, and this loop gathers
                     // the run that starts here. A later run in the same message enters this case
@@ -138,8 +138,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
             case 1025: {
                     if (obj is Battlehub.RTSL.PersistentUnityEvent == false && obj != null) {
                         var subtype = new Battlehub.RTSL.PersistentUnityEvent();
-                        ProtoReader.NoteObject((object)subtype, reader);
-                        obj = (Battlehub.RTSL.PersistentUnityEventBase)ProtoReader.Merge(reader, (object)obj, (object)subtype);
+                        ProtoReader.NoteObject(subtype, reader);
+                        obj = (Battlehub.RTSL.PersistentUnityEventBase)ProtoReader.Merge(reader, obj, subtype);
                     }
                     var current = (Battlehub.RTSL.PersistentUnityEvent)obj;
                     var token = ProtoReader.StartSubItem(reader);
@@ -151,8 +151,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
             case 1026: {
                     if (obj is Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent == false && obj != null) {
                         var subtype = new Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent();
-                        ProtoReader.NoteObject((object)subtype, reader);
-                        obj = (Battlehub.RTSL.PersistentUnityEventBase)ProtoReader.Merge(reader, (object)obj, (object)subtype);
+                        ProtoReader.NoteObject(subtype, reader);
+                        obj = (Battlehub.RTSL.PersistentUnityEventBase)ProtoReader.Merge(reader, obj, subtype);
                     }
                     var current = (Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent)obj;
                     var token = ProtoReader.StartSubItem(reader);
@@ -164,8 +164,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
             case 1027: {
                     if (obj is UnityEngine.UI.Battlehub.SL2.PersistentMaskableGraphicNestedCullStateChangedEvent == false && obj != null) {
                         var subtype = new UnityEngine.UI.Battlehub.SL2.PersistentMaskableGraphicNestedCullStateChangedEvent();
-                        ProtoReader.NoteObject((object)subtype, reader);
-                        obj = (Battlehub.RTSL.PersistentUnityEventBase)ProtoReader.Merge(reader, (object)obj, (object)subtype);
+                        ProtoReader.NoteObject(subtype, reader);
+                        obj = (Battlehub.RTSL.PersistentUnityEventBase)ProtoReader.Merge(reader, obj, subtype);
                     }
                     var current = (UnityEngine.UI.Battlehub.SL2.PersistentMaskableGraphicNestedCullStateChangedEvent)obj;
                     var token = ProtoReader.StartSubItem(reader);
@@ -176,14 +176,14 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 }
             default: {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new Battlehub.RTSL.PersistentUnityEventBase()), reader);
+                        ProtoReader.NoteObject(obj = new Battlehub.RTSL.PersistentUnityEventBase(), reader);
                     reader.SkipField();
                     break;
                 }
             }
         }
         if (obj == null)
-            ProtoReader.NoteObject((object)(obj = new Battlehub.RTSL.PersistentUnityEventBase()), reader);
+            ProtoReader.NoteObject(obj = new Battlehub.RTSL.PersistentUnityEventBase(), reader);
         return obj;
     }
     /// <summary>
@@ -246,7 +246,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
             switch (field) {
             case 256: {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+                        ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     // The existing colour is passed in so the nested values merge into it. A null
                     // result keeps the previous colour.
                     var current = obj.normalColor;
@@ -260,7 +260,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 }
             case 257: {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+                        ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     var current = obj.highlightedColor;
                     var token = ProtoReader.StartSubItem(reader);
                     var result = Read(current, reader);
@@ -272,7 +272,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 }
             case 258: {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+                        ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     var current = obj.pressedColor;
                     var token = ProtoReader.StartSubItem(reader);
                     var result = Read(current, reader);
@@ -284,7 +284,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 }
             case 259: {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+                        ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     var current = obj.disabledColor;
                     var token = ProtoReader.StartSubItem(reader);
                     var result = Read(current, reader);
@@ -296,7 +296,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 }
             case 260: {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+                        ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     // The value is read as fixed 32-bit, matching WireType.Fixed32 in Write.
                     var colorMultiplier = reader.ReadSingle();
                     obj.colorMultiplier = colorMultiplier;
@@ -304,21 +304,21 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 }
             case 261: {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+                        ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     var fadeDuration = reader.ReadSingle();
                     obj.fadeDuration = fadeDuration;
                     continue;
                 }
             default: {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+                        ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     reader.SkipField();
                     break;
                 }
             }
         }
         if (obj == null)
-            ProtoReader.NoteObject((object)(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+            ProtoReader.NoteObject(obj = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
         return obj;
     }
     /// <summary>
@@ -379,7 +379,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
             switch (field) {
             case 256: {
                     if (block == null)
-                        ProtoReader.NoteObject((object)(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+                        ProtoReader.NoteObject(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     // Same merge rules as the PersistentColorBlock reader: a null colour result
                     // keeps the existing one.
                     var current = block.normalColor;
@@ -393,7 +393,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 }
             case 257: {
                     if (block == null)
-                        ProtoReader.NoteObject((object)(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+                        ProtoReader.NoteObject(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     var current = block.highlightedColor;
                     var token = ProtoReader.StartSubItem(reader);
                     var result = Read(current, reader);
@@ -405,7 +405,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 }
             case 258: {
                     if (block == null)
-                        ProtoReader.NoteObject((object)(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+                        ProtoReader.NoteObject(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     var current = block.pressedColor;
                     var token = ProtoReader.StartSubItem(reader);
                     var result = Read(current, reader);
@@ -417,7 +417,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 }
             case 259: {
                     if (block == null)
-                        ProtoReader.NoteObject((object)(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+                        ProtoReader.NoteObject(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     var current = block.disabledColor;
                     var token = ProtoReader.StartSubItem(reader);
                     var result = Read(current, reader);
@@ -429,28 +429,28 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 }
             case 260: {
                     if (block == null)
-                        ProtoReader.NoteObject((object)(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+                        ProtoReader.NoteObject(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     var colorMultiplier = reader.ReadSingle();
                     block.colorMultiplier = colorMultiplier;
                     continue;
                 }
             case 261: {
                     if (block == null)
-                        ProtoReader.NoteObject((object)(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+                        ProtoReader.NoteObject(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     var fadeDuration = reader.ReadSingle();
                     block.fadeDuration = fadeDuration;
                     continue;
                 }
             default: {
                     if (block == null)
-                        ProtoReader.NoteObject((object)(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+                        ProtoReader.NoteObject(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     reader.SkipField();
                     break;
                 }
             }
         }
         if (block == null)
-            ProtoReader.NoteObject((object)(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock()), reader);
+            ProtoReader.NoteObject(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
         return (UnityEngine.UI.ColorBlock)block;
     }
     /// <summary>
