@@ -59,11 +59,11 @@ public sealed partial class RTSLTypeModel : TypeModel
                     }
                     // When obj is null this cast gives null, and the nested Read builds the
                     // instance itself.
-                    global::UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule tmp = (global::UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule)obj;
+                    global::UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule pointerInputModule = (global::UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule)obj;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // The nested Read may return a different, more derived instance, so its result
                     // replaces obj.
-                    obj = Read(tmp, source);
+                    obj = Read(pointerInputModule, source);
                     ProtoReader.EndSubItem(token, source);
                     break;
                 default:
@@ -175,9 +175,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         ProtoReader.NoteObject(created, source);
                         obj = (global::UnityEngine.EventSystems.Battlehub.SL2.PersistentUIBehaviour)ProtoReader.Merge(source, obj, created);
                     }
-                    global::UnityEngine.UI.Battlehub.SL2.PersistentGraphic tmp = (global::UnityEngine.UI.Battlehub.SL2.PersistentGraphic)obj;
+                    global::UnityEngine.UI.Battlehub.SL2.PersistentGraphic graphic = (global::UnityEngine.UI.Battlehub.SL2.PersistentGraphic)obj;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    obj = Read(tmp, source);
+                    obj = Read(graphic, source);
                     ProtoReader.EndSubItem(token, source);
                     break;
                 case 1026:
