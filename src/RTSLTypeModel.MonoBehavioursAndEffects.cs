@@ -367,7 +367,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                 // .effectColor  is sub-message
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(259, global::ProtoBuf.WireType.String, dest);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
-                    Write((global::Battlehub.RTSL.PersistentColor)value, dest);
+                Write(value, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -378,7 +378,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                 // .effectDistance  is sub-message
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(260, global::ProtoBuf.WireType.String, dest);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
-                    Write((global::UnityEngine.Battlehub.SL2.PersistentVector2)value, dest);
+                Write(value, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
