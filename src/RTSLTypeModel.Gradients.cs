@@ -54,17 +54,13 @@ using UnityEngine.UI;
 						{
 							OldcolorKeysIndex = OldcolorKeysArray.Length;
 						}
-						// fieldNumber is reused here as the copy offset. The outer loop reassigns
-						// it from the next header, so its header meaning is not needed past this
-						// point.
-						fieldNumber = OldcolorKeysIndex;
 
 						var colorKeysArray = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey[OldcolorKeysIndex + colorKeysList.Count];
-						if (fieldNumber != 0)
+						if (OldcolorKeysIndex != 0)
 						{
 							OldcolorKeysArray.CopyTo(colorKeysArray, 0);
 						}
-						colorKeysList.CopyTo(colorKeysArray, fieldNumber);
+						colorKeysList.CopyTo(colorKeysArray, OldcolorKeysIndex);
 						var colorKeys = colorKeysArray;
 						if (colorKeys != null)
 						{
@@ -99,14 +95,13 @@ using UnityEngine.UI;
 						{
 							OldalphaKeysIndex = OldalphaKeysArray.Length;
 						}
-						fieldNumber = OldalphaKeysIndex;
 
 						var alphaKeysArray = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey[OldalphaKeysIndex + alphaKeysList.Count];
-						if (fieldNumber != 0)
+						if (OldalphaKeysIndex != 0)
 						{
 							OldalphaKeysArray.CopyTo(alphaKeysArray, 0);
 						}
-						alphaKeysList.CopyTo(alphaKeysArray, fieldNumber);
+						alphaKeysList.CopyTo(alphaKeysArray, OldalphaKeysIndex);
 						var alphaKeys = alphaKeysArray;
 						if (alphaKeys != null)
 						{
@@ -231,14 +226,13 @@ using UnityEngine.UI;
 						{
 							OldcolorKeysIndex = OldcolorKeysArray.Length;
 						}
-						fieldNumber = OldcolorKeysIndex;
 
 						var colorKeysArray = new global::UnityEngine.Battlehub.SL2.PersistentGradientColorKey[OldcolorKeysIndex + colorKeysList.Count];
-						if (fieldNumber != 0)
+						if (OldcolorKeysIndex != 0)
 						{
 							OldcolorKeysArray.CopyTo(colorKeysArray, 0);
 						}
-						colorKeysList.CopyTo(colorKeysArray, fieldNumber);
+						colorKeysList.CopyTo(colorKeysArray, OldcolorKeysIndex);
 						var colorKeys = colorKeysArray;
 						if (colorKeys != null)
 						{
@@ -271,14 +265,13 @@ using UnityEngine.UI;
 						{
 							OldalphaKeysIndex = OldalphaKeysArray.Length;
 						}
-						fieldNumber = OldalphaKeysIndex;
 
 						var alphaKeysArray = new global::UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey[OldalphaKeysIndex + alphaKeysList.Count];
-						if (fieldNumber != 0)
+						if (OldalphaKeysIndex != 0)
 						{
 							OldalphaKeysArray.CopyTo(alphaKeysArray, 0);
 						}
-						alphaKeysList.CopyTo(alphaKeysArray, fieldNumber);
+						alphaKeysList.CopyTo(alphaKeysArray, OldalphaKeysIndex);
 						var alphaKeys = alphaKeysArray;
 						if (alphaKeys != null)
 						{

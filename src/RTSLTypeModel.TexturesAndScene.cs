@@ -516,17 +516,14 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 				else {
 					num2 = 0;
 				}
-				// From here on fieldNumber holds the length of the existing array, not a field
-				// number.
-				fieldNumber = num2;
 				// Merges with whatever Assets already held: the existing entries come first, then
 				// the ones just read. With 2 existing and 3 read, the new array has 5 slots, with
 				// the old entries at 0–1 and the new ones at 2–4.
-				Battlehub.RTSL.PersistentObject[] array2 = new Battlehub.RTSL.PersistentObject[fieldNumber + val2.Count];
-				if (fieldNumber != 0) {
+				Battlehub.RTSL.PersistentObject[] array2 = new Battlehub.RTSL.PersistentObject[num2 + val2.Count];
+				if (num2 != 0) {
 					assets.CopyTo(array2, 0);
 				}
-				val2.CopyTo(array2, fieldNumber);
+				val2.CopyTo(array2, num2);
 				if (array2 != null) {
 					value.Assets = array2;
 				}
